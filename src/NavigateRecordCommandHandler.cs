@@ -1,0 +1,23 @@
+using System.Runtime.CompilerServices;
+using DevExpress.XtraPrinting;
+
+namespace BrilaRia
+{
+    class NavigateRecordCommandHandler : ICommandHandler
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void HandleCommand(PrintingSystemCommand command, object[] args, IPrintControl printControl, ref bool handled)
+        {
+            if (!CanHandleCommand(command, printControl)) return;
+            // Claiming the command suppresses the Page Setup action, so the command does nothing.
+            handled = true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual bool CanHandleCommand(PrintingSystemCommand command, IPrintControl printControl)
+        {
+            // Only Page Setup; other commands keep their default handling.
+            return command == PrintingSystemCommand.PageSetup;
+        }
+    }
+}
