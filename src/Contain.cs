@@ -82,7 +82,7 @@ namespace BrilaRia
         /// 递增
         /// </summary>
         [MyDescription("Increment")]
-        Increment,
+        Add,
         /// <summary>
         /// 递减
         /// </summary>
@@ -198,7 +198,7 @@ namespace BrilaRia
         /// <summary>
         /// 设计状态
         /// </summary>
-        Designer,
+        LabelDesigner,
         /// <summary>
         /// 打印预览状态
         /// </summary>
@@ -228,5 +228,23 @@ namespace BrilaRia
         ToLVCenter,
         ToHSpace,
         ToVSpace,
+    }
+
+    /// <summary>
+    /// 一维条码类型. Values are fixed explicitly and leave gaps (1, 4, 6, 8, 10, 14 to 16 are
+    /// unassigned), so a stored integer keeps its meaning.
+    /// </summary>
+    public enum BarCodeSym
+    {
+        Codabar = 0,
+        Interleaved2of5 = 2,
+        Code39 = 3,
+        Code93 = 5,
+        Code128 = 7,
+        CodeMSI = 9,
+        EAN13 = 11,
+        UPCA = 12,
+        EAN8 = 13,
+        UPCE0 = 17,
     }
 }

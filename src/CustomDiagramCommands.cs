@@ -43,8 +43,8 @@ namespace BrilaRia {
 
         /// <summary>
         /// Each CreateNextId call takes the next lower value, so reordering these lines changes
-        /// which number each command gets. SelectTool_SingleLineTool is not assigned here and keeps
-        /// the default value of its type.
+        /// which number each command gets. SelectTool_SingleLineTool comes last, so adding it left
+        /// the earlier numbers unchanged.
         /// </summary>
         static CustomDiagramCommandIds() {
             SelectTool_BarcodeTool = CreateNextId();
@@ -67,6 +67,7 @@ namespace BrilaRia {
             ZoomIn = CreateNextId();
             ZoomOut = CreateNextId();
             PaperSetup = CreateNextId();
+            SelectTool_SingleLineTool = CreateNextId();
         }
 
         /// <summary>
@@ -124,6 +125,9 @@ namespace BrilaRia {
 
     public class DiagramSaveFileCommand : SimpleXtraDiagramCommand {
         XPLabelDesigner designer;
+        public DiagramSaveFileCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.SaveFileCommand) {
+            this.designer = designer;
+        }
         public override void Execute() {
             designer.SaveFileEx(false);
         }
@@ -144,12 +148,17 @@ namespace BrilaRia {
 
     public class DiagramSaveAsFileCommand : SimpleXtraDiagramCommand {
         XPLabelDesigner designer;
+        public DiagramSaveAsFileCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.SaveAsFileCommand) {
+            this.designer = designer;
+        }
         public override void Execute() {
             designer.SaveFileEx(true);
         }
     }
 
     public class DiagramSelectTool_BarcodeToolCommand : DiagramSelectToolBaseCommand {
+        public DiagramSelectTool_BarcodeToolCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.SelectTool_BarcodeTool) {
+        }
         /// <summary>
         /// The tool counts as selected by type, so any BarcodeTool instance checks the ribbon item.
         /// </summary>

@@ -59,6 +59,11 @@ namespace BrilaRia
                 return null;
             }
 
+            return table.ToDataTable();
+        }
+
+        public static DataTable ToDataTable(this ResultTable table)
+        {
             var retTable = new DataTable(table.Name);
             foreach (var tableColumn in table.Columns)
             {

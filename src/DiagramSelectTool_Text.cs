@@ -1,7 +1,6 @@
 using DevExpress.Diagram.Core;
 using DevExpress.XtraDiagram;
 using DevExpress.XtraDiagram.Commands;
-using EvbeViaTDI.DiagramHandler;
 
 namespace BrilaRia
 {
@@ -35,6 +34,9 @@ namespace BrilaRia
     /// </summary>
     public class DiagramSelectTool_TextToolCommand : DiagramSelectToolBaseCommand
     {
+        public DiagramSelectTool_TextToolCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.SelectTool_TextTool)
+        {
+        }
         protected override bool CheckTool(DiagramTool item)
         {
             // The type check keeps the toolbar button checked only while this tool is active.

@@ -18,54 +18,6 @@ namespace BrilaRia
 
 
     /// <summary>
-    /// 数据源类型
-    /// </summary>
-    public enum DataSourceType
-    {
-        /// <summary>
-        /// Descriptions are shown to users as labels; GetDescription reads them, so renaming a
-        /// member here does not change the label.
-        /// </summary>
-        [Description("已序列化")]
-        Serialized,
-        [Description("数据库")]
-        DataBase,
-        [Description("系统日期")]
-        Date,
-        [Description("系统时间")]
-        Time,
-        [Description("自定义")]
-        Custom
-    }
-    /// <summary>
-    /// 日期格式枚举
-    /// </summary>
-    public enum DateFormatType
-    {
-        /// <summary>
-        /// GetContent passes this description straight to DateTime.ToString as the format string,
-        /// so it has to stay a valid .NET date pattern.
-        /// </summary>
-        [DescriptionAttribute("yyyy/MM/dd")]
-        yyyyMMdd,
-        [DescriptionAttribute("yyyy-MM-dd")]
-        yyyyMMdd2
-    }
-    /// <summary>
-    /// 时间格式枚举
-    /// </summary>
-    public enum TimeFormatType
-    {
-        /// <summary>
-        /// This description is used as a DateTime format string too; with the "H时mm分ss秒" form,
-        /// 14:05:09 shows as 14时05分09秒.
-        /// </summary>
-        [DescriptionAttribute("HH:mm:ss")]
-        HHmmss,
-        [DescriptionAttribute("H时mm分ss秒")]
-        HHmmss2
-    }
-    /// <summary>
 	/// DiagramShapeEx 的摘要说明。
 	/// 
 	/// 该类继承自DiagramShape类内的其他成员(如 属性、事件、函数 等)请看DiagramShape类的帮助。
@@ -161,7 +113,7 @@ namespace BrilaRia
                     dataSourceItem = value;
                     // Assigning null gets past the reference check and then fails here on the Type
                     // read.
-                    if (dataSourceItem.Type == DataBaseType.EXCEL)
+                    if (dataSourceItem.Type == DataBaseType.Excel)
                     {
                         // Schema must be XML that the Excel data source can load; a parse failure
                         // throws from the setter and leaves dataSourceItem already replaced.
@@ -610,7 +562,7 @@ namespace BrilaRia
                     if (dataSourceItem.DataTable == null)
                     {
                         //如果没有数据加载数据
-                        if (dataSourceItem.Type == DataBaseType.EXCEL)
+                        if (dataSourceItem.Type == DataBaseType.Excel)
                         {
                             XElement root = XElement.Parse(dataSourceItem.Schema);
                             ExcelDataSource ds = new ExcelDataSource();

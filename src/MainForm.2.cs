@@ -4,12 +4,57 @@ using DevExpress.XtraDiagram;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Runtime.CompilerServices;
 
 namespace BrilaRia
 {
     public partial class MainForm : RibbonForm
     {
+        XPLabelDesigner selectedDiagram;
+        int documentCount;
+
+        public MainForm(string fileName)
+        {
+            InitializeComponent();
+            RegisterSvgShapes();
+            if (fileName != null)
+                OpenDocumentFile(fileName);
+        }
+
+        /// <summary>
+        /// The active tab's label; the ribbon's diagram commands act on it.
+        /// </summary>
+        XPLabelDesigner SelectedDiagram
+        {
+            get { return selectedDiagram; }
+            set
+            {
+                selectedDiagram = value;
+                diagramBarController1.Control = value;
+            }
+        }
+
+        private void repositoryItemPopupContainerEdit1_Popup(object sender, EventArgs e)
+        {
+            var item = barEditItemDatasource.EditValue as DataSourceItem;
+            gridControl1.DataSource = item?.DataTable;
+            // The rows of the current record range start selected.
+            gridView1.ClearSelection();
+            item?.RecordRange.ForEach(gridView1.SelectRow);
+        }
+
+        private void repositoryItemPopupContainerEdit1_QueryResultValue(object sender, DevExpress.XtraEditors.Controls.QueryResultValueEventArgs e)
+        {
+            e.Value = gridView1.GetSelectedRows();
+        }
+
+        private void repositoryItemPopupContainerEdit1_QueryDisplayText(object sender, DevExpress.XtraEditors.Controls.QueryDisplayTextEventArgs e)
+        {
+            // Rows are shown numbered from 1.
+            e.DisplayText = e.EditValue is int[] rows ? string.Join(",", rows.Select(row => row + 1)) : "";
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadDataSourceItem(DataSourceItem item)
         {

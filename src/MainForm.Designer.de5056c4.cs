@@ -339,7 +339,7 @@ namespace BrilaRia {
                 gridView1.Columns.Clear();
                 barEditItemRecordRepeats.EditValue = item.RepeatRecords;
                 // An empty range is shown as no selection.
-                barEditItemRecordRange.EditValue = item.RecordRange.Count > 0 ? item.RecordRange : null;
+                barEditItemRecordRange.EditValue = item.RecordRange.Count > 0 ? item.RecordRange.ToArray() : null;
                 gridControl1.DataSource = item.DataTable;
                 // Restores the filter that the record-range handler stored on the table's default
                 // view.
@@ -411,7 +411,7 @@ namespace BrilaRia {
         private void SaveAll() {
             // Every tab holds an XPLabelDesigner, and each one saves itself.
             foreach(var document in tabbedView.Documents) {
-                (document.Control as XPLabelDesigner).SaveFile();
+                (document.Control as XPLabelDesigner).SaveFileEx(false);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -64,4 +64,12 @@ namespace BrilaRia
             this.count = count;
         }
     }
+
+    /// <summary>
+    /// Orientation of the sheet last set through XPLabelInfo.Landscape, kept for the printing code.
+    /// </summary>
+    public static class PrintHelper
+    {
+        public static bool IsLandscape;
+    }
 }

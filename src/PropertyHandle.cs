@@ -29,7 +29,9 @@ namespace BrilaRia
             Type type = typeof(System.ComponentModel.BrowsableAttribute);
             System.ComponentModel.AttributeCollection attributes = System.ComponentModel.TypeDescriptor.GetProperties(obj)[propertyName].Attributes;
             Object attribute = attributes[type];
-            FieldInfo fieldInfo = type.GetField("browsable", BindingFlags.Instance | BindingFlags.NonPublic);
+            // Mono keeps the flag in the backing field of an auto property instead.
+            FieldInfo fieldInfo = type.GetField("browsable", BindingFlags.Instance | BindingFlags.NonPublic)
+                ?? type.GetField("<Browsable>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic);
             fieldInfo.SetValue(attribute, visible);
         }
 

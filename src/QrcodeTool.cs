@@ -24,7 +24,7 @@ namespace BrilaRia
         }
         public override string ToolId
         {
-            get { return "Qrcode"; }
+            get { return "QrCode"; }
         }
 
         protected override IDiagramItem CreateItemCore(IDiagramControl diagram, ItemUsage itemUsageKind)
@@ -48,6 +48,9 @@ namespace BrilaRia
     /// </summary>
     public class DiagramSelectTool_QrcodeToolCommand : DiagramSelectToolBaseCommand
     {
+        public DiagramSelectTool_QrcodeToolCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.SelectTool_QrcodeTool)
+        {
+        }
         protected override bool CheckTool(DiagramTool item)
         {
             return item is QrcodeTool;

@@ -45,6 +45,7 @@ namespace BrilaRia {
         
 
         public XPLabelDesigner() {
+            InitializeComponent();
             LabelInfo = new XPLabelInfo() {
                 designer = this,
                 Landscape = OptionsView.Landscape,               
@@ -681,10 +682,10 @@ namespace BrilaRia {
                     var isSelected = ContextState == ContextState.LabelDesigner && labelCount > 1 && lpCount == 1;
 
                     //编辑区
-                    editRect.X = x * (editRect.Width + designer.LabelInfo.Row_GapF)
+                    editRect.X = x * (editRect.Width + designer.LabelInfo.Column_GapF)
                         + designer.LabelInfo.Margins.Left;
 
-                    editRect.Y = y * (editRect.Height + designer.LabelInfo.Column_GapF)
+                    editRect.Y = y * (editRect.Height + designer.LabelInfo.Row_GapF)
                         + designer.LabelInfo.Margins.Top;
 
                     switch (LabelInfo.LabelShape)

@@ -1,8 +1,5 @@
 namespace BrilaRia {
-    using QAEV11.View.Barcode2;
     using DevExpress.XtraPrinting.Export.Pdf;
-    using QAEV11.DB;
-    using QAEV11.View.Extension;
     using DevExpress.XtraEditors;
     using DevExpress.XtraDiagram;
     using DevExpress.XtraDiagram.Layouts;
@@ -18,9 +15,6 @@ namespace BrilaRia {
     using System.Windows.Forms;
     using System.Drawing.Printing;
 
-    using Drawing;
-    using QAEV11.View;
-    using QAEV11.View.LabelDesigner.SampleData;
     using DevExpress.XtraDiagram.Shapes;
     using DevExpress.DataAccess.Excel;
     using DevExpress.XtraPrinting;
@@ -28,8 +22,6 @@ namespace BrilaRia {
     using DevExpress.XtraEditors.ButtonPanel;
     using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraEditors.Registrator;
-    using QAEV11.View.LabelDesigner;
-    using CommomDataBase;
 
     /// <summary>
     /// Toolbar button bound to the custom save-as command; it depends only on a diagram control
@@ -65,6 +57,9 @@ namespace BrilaRia {
        
 
         XPLabelDesigner designer;
+        public DiagramPrintFileCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.PrintFileCommand) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -102,6 +97,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramDeleteItemsCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.DeleteSelectedItems) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -136,6 +134,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToLeftCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToLeft) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -166,6 +167,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToRightCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToRight) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -194,6 +198,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToTopCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToTop) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -222,6 +229,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToBottomCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToBottom) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -253,6 +263,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToHCenterCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToHCenter) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -281,6 +294,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToVCenterCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToVCenter) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -313,6 +329,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToLHCenterCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToLabelHCenter) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -346,6 +365,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToLVCenterCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToLabelVCenter) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -380,6 +402,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToHSpaceCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToHSpace) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -410,6 +435,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramAlignToVSpaceCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.AlignToVSpace) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -444,6 +472,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramZoomInCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.ZoomIn) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -472,6 +503,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramZoomOutCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.ZoomOut) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 
@@ -503,6 +537,9 @@ namespace BrilaRia {
 
 
         XPLabelDesigner designer;
+        public DiagramPaperSetupCommand(XPLabelDesigner designer) : base(designer, CustomDiagramCommandIds.PaperSetup) {
+            this.designer = designer;
+        }
 
         public override void Execute() {
 

@@ -1,0 +1,3 @@
+// Stand-in for the DevExpress WinForms library, which can't be had here: nothing of this
+// namespace is used; this keeps the namespace that MainForm.3.Designer.cs names in a using directive.
+namespace DevExpress.DataAccess.ObjectBinding { internal static class NamespaceAnchor { } }
