@@ -73,8 +73,10 @@ namespace BrilaRia
             PaperSize current = null;
             try
             {
+                // The printer's own empty "Custom" entry is left out for the form's one.
                 foreach (PaperSize size in settings.PaperSizes)
-                    comboBoxPaper.Items.Add(size);
+                    if (size.Width > 0 && size.Height > 0 && size.PaperName != customPaper.PaperName)
+                        comboBoxPaper.Items.Add(size);
                 current = SelectedPrinterSetting != null && SelectedPrinterSetting.PrinterName == settings.PrinterName
                     ? SelectedPrinterSetting.DefaultPageSettings.PaperSize
                     : settings.DefaultPageSettings.PaperSize;
@@ -85,7 +87,8 @@ namespace BrilaRia
             comboBoxPaper.Items.Add(customPaper);
 
             object selected = customPaper;
-            if (current != null && current.RawKind != 0 && current.RawKind != 256)
+            // A paper is found again by name; a size made by this form ("Custom") stays custom.
+            if (current != null && current.PaperName != customPaper.PaperName)
             {
                 foreach (PaperSize size in comboBoxPaper.Items)
                 {

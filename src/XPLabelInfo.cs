@@ -147,7 +147,9 @@ public class XPLabelInfo {
         margins.Bottom = margins.Top = 0;
         PrinterSettings settings = SelectedPrinterSettings;
         margins.Left = (int)settings.DefaultPageSettings.PrintableArea.X;
-        int right = (int)(settings.DefaultPageSettings.PaperSize.Width - settings.DefaultPageSettings.PrintableArea.Right);
+        // Mono reports an empty printable area; the paper then keeps no side margins.
+        RectangleF area = settings.DefaultPageSettings.PrintableArea;
+        int right = area.IsEmpty ? 0 : (int)(settings.DefaultPageSettings.PaperSize.Width - area.Right);
         margins.Right = right > 0 ? right : margins.Left;
         OnPageSizeChanged();
       }

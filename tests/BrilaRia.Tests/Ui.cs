@@ -40,7 +40,8 @@ namespace BrilaRia.Tests
             try {
                 return method.Invoke(target, args);
             } catch (TargetInvocationException e) {
-                throw e.InnerException;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
             }
         }
 

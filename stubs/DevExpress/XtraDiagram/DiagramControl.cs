@@ -141,7 +141,20 @@ namespace DevExpress.XtraDiagram
                 if (propertyGrid != null) propertyGrid.PropertyValueChanged -= OnGridValueChanged;
                 propertyGrid = value;
                 if (value != null) value.PropertyValueChanged += OnGridValueChanged;
+                ShowInPropertyGrid();
             }
+        }
+
+        // The grid follows the diagram that is shown: its selection, or what the control shows with none.
+        void ShowInPropertyGrid()
+        {
+            if (propertyGrid != null) OnSelectionChanged(new DiagramSelectionChangedEventArgs());
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) ShowInPropertyGrid();
         }
 
         /// <summary>Filled with one node per registered stencil and one child per shape.</summary>
