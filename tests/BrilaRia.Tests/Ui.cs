@@ -15,11 +15,11 @@ namespace BrilaRia.Tests
         /// Runs <paramref name="action"/> while a timer waits for the first open form of type T,
         /// hands it to <paramref name="answer"/>, which sets its fields and DialogResult.
         /// </summary>
-        public static void Answer<T>(Action<T> answer, Action action) where T : Form
+        public static void Answer<T>(Action<T> answer, Action action, string typeName = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) => {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -31,6 +31,17 @@ namespace BrilaRia.Tests
             } finally {
                 timer.Dispose();
             }
+        }
+
+        /// <summary>Closes the message box (Mono's MessageBoxForm) that the action shows and returns its text.</summary>
+        public static string MessageBoxText(Action action)
+        {
+            string text = null;
+            Answer<Form>(box => {
+                text = Get<string>(box, "msgbox_text");
+                box.Close();
+            }, action, "MessageBoxForm");
+            return text;
         }
 
         public static object Call(object target, string name, params object[] args)
