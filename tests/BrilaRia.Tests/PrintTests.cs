@@ -50,7 +50,7 @@ namespace BrilaRia.Tests
                         firstOfPageTwo = new BarcodeReader().Decode(code)?.Text;
                 }
                 Ui.Answer<Form>(f => { pageSetupOpened = true; f.Close(); },
-                    () => Ui.Get<ToolStripButton>(preview, "toolStripButtonPageSetup").PerformClick(), "DialogForm");
+                    () => Ui.Get<ToolStripButton>(preview, "toolStripButtonPageSetup").PerformClick(), f => f.GetType().Name == "DialogForm");
                 preview.Close();
             }, () => Click("barButtonPrint"));
             Assert.Equal(2, pages);

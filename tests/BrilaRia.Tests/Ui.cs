@@ -15,11 +15,11 @@ namespace BrilaRia.Tests
         /// Runs <paramref name="action"/> while a timer waits for the first open form of type T,
         /// hands it to <paramref name="answer"/>, which sets its fields and DialogResult.
         /// </summary>
-        public static void Answer<T>(Action<T> answer, Action action, string typeName = null) where T : Form
+        public static void Answer<T>(Action<T> answer, Action action, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) => {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -40,7 +40,7 @@ namespace BrilaRia.Tests
             Answer<Form>(box => {
                 text = Get<string>(box, "msgbox_text");
                 box.Close();
-            }, action, "MessageBoxForm");
+            }, action, f => f.GetType().Name == "MessageBoxForm");
             return text;
         }
 
