@@ -124,6 +124,14 @@ namespace BrilaRia {
                 // already holds.
                 SelectedDiagram.Page.Width = SelectedDiagram.LabelInfo.PageSize.Width;
                 SelectedDiagram.Page.Height = SelectedDiagram.LabelInfo.PageSize.Height;
+                // The data sources that the items use join the data-source list, one entry per
+                // source that its items share again; reading a value loads the source's rows.
+                foreach(var group in SelectedDiagram.Items.OfType<DiagramShapeEx>().Where(shape => shape.DataType == DataSourceType.DataBase && shape.DataSourceItem != null).GroupBy(shape => shape.DataSourceItem.SourceContext)) {
+                    var item = group.First().DataSourceItem;
+                    group.First().GetContent(0);
+                    group.ToList().ForEach(shape => shape.DataSourceItem = item);
+                    LoadDataSourceItem(item);
+                }
 
             } catch(Exception ex) {
                 System.Windows.Forms.MessageBox.Show(ex.Message + ex.StackTrace);

@@ -76,6 +76,25 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
+        public void J12_AnOpenedLabelBringsItsSourceBack()
+        {
+            AddExcel();
+            Click("barButtonItemAutoBuild");
+            var path = Path.Combine(Path.GetTempPath(), "products-label.tdi");
+            designer.DocumentSource = path;
+            Click("barButtonSave");
+            Dispose();
+            using (var reopened = new MainForm(path)) {
+                var item = Assert.Single(DiagramShapeEx.DataSourceLists);
+                Assert.Same(item, Ui.Get<BarEditItem>(reopened, "barEditItemDatasource").EditValue);
+                var copy = Ui.Get<XPLabelDesigner>(reopened, "SelectedDiagram");
+                Assert.All(copy.Items.Cast<DiagramShapeEx>(), shape => Assert.Same(item, shape.DataSourceItem));
+                Assert.Equal("Pear", ((DiagramShapeEx)copy.Items[1]).GetContent(1));
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
         public void J12_EditAndDeleteWorkOnTheChosenSource()
         {
             var item = AddExcel();
