@@ -1,0 +1,121 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+using DevExpress.XtraToolbox;
+using DevExpress.XtraVerticalGrid;
+using Xunit;
+
+namespace BrilaRia.Tests
+{
+    /// <summary>
+    /// Stands in for the property grid's drop-down host: picks the entry at <see cref="Pick"/>
+    /// in whatever list the editor drops down.
+    /// </summary>
+    class DropDownHost : IWindowsFormsEditorService, IServiceProvider, ITypeDescriptorContext
+    {
+        public object Pick;
+        public object Instance { get; set; }
+        public object[] Offered;
+
+        public void DropDownControl(Control control)
+        {
+            var list = (ListBox)control;
+            Offered = list.Items.Cast<object>().ToArray();
+            list.SelectedItem = Offered.FirstOrDefault(i => i.ToString() == Pick.ToString()
+                || (i as DevExpress.XtraEditors.ImageListBoxItem)?.Value.ToString() == Pick.ToString());
+            if (control is ValuePicker)
+                Ui.Call(control, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Return));
+        }
+
+        public void CloseDropDown() { }
+        public DialogResult ShowDialog(Form dialog) => DialogResult.None;
+        public object GetService(Type serviceType) => serviceType == typeof(IWindowsFormsEditorService) ? this : null;
+        public IContainer Container => null;
+        public PropertyDescriptor PropertyDescriptor => null;
+        public void OnComponentChanged() { }
+        public bool OnComponentChanging() => true;
+    }
+
+    public class EditorTests : IDisposable
+    {
+        readonly MainForm form = MainFormTests.Start();
+        readonly XPLabelDesigner designer;
+
+        public EditorTests()
+        {
+            designer = MainFormTests.NewLabel(form);
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            DiagramShapeEx.DataSourceLists.Clear();
+        }
+
+        static object Edit(object owner, string property, DropDownHost host)
+        {
+            var descriptor = TypeDescriptor.GetProperties(owner)[property];
+            var editor = (UITypeEditor)descriptor.GetEditor(typeof(UITypeEditor));
+            Assert.Equal(UITypeEditorEditStyle.DropDown, editor.GetEditStyle(host));
+            host.Instance = owner;
+            return editor.EditValue(host, host, descriptor.GetValue(owner));
+        }
+
+        [Fact]
+        public void J14_DataSourceAndFieldDropDownsOfferTheSourcesAndTheirColumns()
+        {
+            var table = new System.Data.DataTable();
+            table.Columns.Add("code");
+            table.Columns.Add("name");
+            var source = new DataSourceItem { TableName = "products", DataTable = table };
+            DiagramShapeEx.DataSourceLists.Add(source);
+            DiagramShapeEx.CurrentDataTable = table;
+            var text = new DiagramShapeEx { DataType = DataSourceType.DataBase };
+            designer.Items.Add(text);
+            designer.SelectItem(text);
+            var shown = Ui.Get<PropertyGridControl>(form, "propertyGridControl").SelectedObject;
+
+            Assert.Same(source, Edit(shown, "DataSourceItem", new DropDownHost { Pick = "products" }));
+            var host = new DropDownHost { Pick = "name" };
+            Assert.Equal("name", Edit(shown, "DataField", host));
+            Assert.Equal(new object[] { "code", "name" }, host.Offered);
+        }
+
+        [Fact]
+        public void J14_PaperNamePrinterAndOrientationOfferThePrintersValues()
+        {
+            var info = designer.LabelInfo;
+            var host = new DropDownHost { Pick = "A5" };
+            Assert.Equal("A5", Edit(info, "PaperName", host));
+            Assert.Contains("A4", host.Offered.Select(o => ((DevExpress.XtraEditors.ImageListBoxItem)o).Value));
+
+            var properties = TypeDescriptor.GetProperties(info);
+            Assert.Contains("PDF", properties["PrinterName"].Converter.GetStandardValues(host).Cast<string>());
+            Assert.Contains(System.Drawing.Printing.PaperKind.A4, properties["PaperKind"].Converter.GetStandardValues(host).Cast<object>());
+            Assert.Equal(Properties.Resources.Landscape, properties["Landscape"].Converter.ConvertToString(true));
+            Assert.Equal(Properties.Resources.PrinterName, properties["PrinterName"].DisplayName);
+            Assert.Equal(Properties.Resources.PrinterNameDescription, properties["PrinterName"].Description);
+        }
+
+        [Fact]
+        public void J16_SvgFilesBesideTheProgramAreListedInTheToolbox()
+        {
+            var folder = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "svg-shapes", "Arrows");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Right.svg"), "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"10\" height=\"10\"><path d=\"M0 0 L10 5 L0 10 Z\"/></svg>");
+            try {
+                using (var started = MainFormTests.Start()) {
+                    MainFormTests.NewLabel(started);
+                    var group = Ui.Get<ToolboxControl>(started, "toolboxControl").Nodes.Cast<TreeNode>().Single(n => n.Text == "Arrows");
+                    Assert.Equal(new[] { "Right" }, group.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+                }
+            } finally {
+                Directory.Delete(Path.GetDirectoryName(folder), true);
+            }
+        }
+    }
+}
