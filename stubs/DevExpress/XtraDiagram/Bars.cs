@@ -5,6 +5,7 @@
 // disabled. DiagramBarController hands its Control to its items and has them re-read their state
 // whenever the selection, HasChanges or the active tool changes.
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -44,7 +45,8 @@ namespace DevExpress.XtraDiagram.Bars
     {
         public DiagramCommandToolsContainerCheckDropDownItem() { ActAsDropDown = true; }
         public bool RememberLastCommand { get; set; }
-        public override bool Enabled { get => Control != null; set => base.Enabled = value; }
+        // Enabled while one of the tools it drops down is.
+        public override bool Enabled { get => DropDownControl != null && DropDownControl.ItemLinks.Any(i => i.Enabled); set => base.Enabled = value; }
     }
 
     public class DiagramCommandFontFamilyBarEditItem : BarEditItem { public override bool Enabled { get => false; set => base.Enabled = value; } }

@@ -154,7 +154,9 @@ namespace DevExpress.XtraDiagram
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
-            if (Visible) ShowInPropertyGrid();
+            if (!Visible) return;
+            if (fitPending) FitToPage();
+            ShowInPropertyGrid();
         }
 
         /// <summary>Filled with one node per registered stencil and one child per shape.</summary>
@@ -309,16 +311,16 @@ namespace DevExpress.XtraDiagram
             return null;
         }
 
-        public void ZoomIn() => OptionsView.ZoomFactor *= 1.25f;
-        public void ZoomOut() => OptionsView.ZoomFactor /= 1.25f;
+        public void ZoomIn() { fitPending = false; OptionsView.ZoomFactor *= 1.25f; }
+        public void ZoomOut() { fitPending = false; OptionsView.ZoomFactor /= 1.25f; }
 
-        /// <summary>Zooms so the whole page shows; before the control has a size, once it gets one.</summary>
+        /// <summary>Zooms so the whole page shows, and again as the control is shown or resized until the user zooms.</summary>
         public void FitToPage()
         {
             var page = PageBounds;
             var c = ClientSize;
-            fitPending = c.Width <= 2 * Pad || c.Height <= 2 * Pad;
-            if (fitPending || page.Width <= 0 || page.Height <= 0) return;
+            fitPending = true;
+            if (!Visible || c.Width <= 2 * Pad || c.Height <= 2 * Pad || page.Width <= 0 || page.Height <= 0) return;
             OptionsView.ZoomFactor = Math.Min((c.Width - 2 * Pad) / page.Width, (c.Height - 2 * Pad) / page.Height);
         }
 

@@ -40,8 +40,15 @@ namespace DevExpress.XtraVerticalGrid
         public PropertyGridOptionsView OptionsView { get; } = new PropertyGridOptionsView();
         public bool FindPanelVisible { get; set; }
 
-        /// <summary>Re-reads every shown property value.</summary>
-        public void InvalidateRows() => Refresh();
+        /// <summary>Reloads the rows, so Browsable switches that changed since take effect.</summary>
+        public void InvalidateRows() => SelectedObjects = SelectedObjects;
+
+        // A value set through the grid can change which properties show (RefreshProperties).
+        protected override void OnPropertyValueChanged(PropertyValueChangedEventArgs e)
+        {
+            base.OnPropertyValueChanged(e);
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(InvalidateRows));
+        }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
