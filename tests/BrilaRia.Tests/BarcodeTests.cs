@@ -12,20 +12,11 @@ namespace BrilaRia.Tests
     /// Codes are drawn by the shapes' own DrawImage through the designer's drawing of a sheet
     /// with two labels, then read back from the picture.
     /// </summary>
-    public class BarcodeTests : IDisposable
+    public class BarcodeTests : LabelTest
     {
-        readonly MainForm form = MainFormTests.Start();
-        readonly XPLabelDesigner designer;
-
         public BarcodeTests()
         {
-            designer = MainFormTests.NewLabel(form);
             designer.LabelInfo.Columns = 2;
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
         }
 
         /// <summary>Places the item in the first label and reads the code drawn in label N.</summary>

@@ -10,27 +10,12 @@ using Xunit;
 
 namespace BrilaRia.Tests
 {
-    public class DataSourceTests : IDisposable
+    public class DataSourceTests : LabelTest
     {
         static readonly string Workbook = Path.Combine(Path.GetDirectoryName(typeof(DataSourceTests).Assembly.Location), "products.xlsx");
         static readonly string Connection = Environment.GetEnvironmentVariable("LABELS_DB")
             ?? "Server=localhost;Database=labeltest;User ID=labels;Password=labels";
 
-        readonly MainForm form = MainFormTests.Start();
-        readonly XPLabelDesigner designer;
-
-        public DataSourceTests()
-        {
-            designer = MainFormTests.NewLabel(form);
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-            DiagramShapeEx.DataSourceLists.Clear();
-        }
-
-        void Click(string item) => Ui.Call(Ui.Get<BarItem>(form, item), "UserClick");
 
         BarEditItem Edit(string name) => Ui.Get<BarEditItem>(form, name);
 

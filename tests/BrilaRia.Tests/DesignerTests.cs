@@ -13,23 +13,8 @@ using Xunit;
 
 namespace BrilaRia.Tests
 {
-    public class DesignerTests : IDisposable
+    public class DesignerTests : LabelTest
     {
-        readonly MainForm form = MainFormTests.Start();
-        readonly XPLabelDesigner designer;
-
-        public DesignerTests()
-        {
-            designer = MainFormTests.NewLabel(form);
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        void Click(string item) => Ui.Call(Ui.Get<BarItem>(form, item), "UserClick");
-
         /// <summary>Where a click lands for a document point (the view is a zoom plus an offset).</summary>
         Point ClientPoint(float x, float y)
         {

@@ -40,22 +40,8 @@ namespace BrilaRia.Tests
         public bool OnComponentChanging() => true;
     }
 
-    public class EditorTests : IDisposable
+    public class EditorTests : LabelTest
     {
-        readonly MainForm form = MainFormTests.Start();
-        readonly XPLabelDesigner designer;
-
-        public EditorTests()
-        {
-            designer = MainFormTests.NewLabel(form);
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-            DiagramShapeEx.DataSourceLists.Clear();
-        }
-
         static object Edit(object owner, string property, DropDownHost host)
         {
             var descriptor = TypeDescriptor.GetProperties(owner)[property];

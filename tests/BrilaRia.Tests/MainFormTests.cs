@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -57,5 +58,25 @@ namespace BrilaRia.Tests
             Assert.Empty(view.Documents);
             Assert.True(form.IsDisposed || !form.Visible);
         }
+    }
+    /// <summary>A started main window with a new label, where each job's test begins.</summary>
+    public abstract class LabelTest : IDisposable
+    {
+        protected readonly MainForm form = MainFormTests.Start();
+        protected readonly XPLabelDesigner designer;
+
+        protected LabelTest()
+        {
+            designer = MainFormTests.NewLabel(form);
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            DiagramShapeEx.DataSourceLists.Clear();
+        }
+
+        /// <summary>Clicks a ribbon item as the user does (only while it is enabled).</summary>
+        protected void Click(string item) => Ui.Call(Ui.Get<BarItem>(form, item), "UserClick");
     }
 }

@@ -11,24 +11,13 @@ using ZXing;
 
 namespace BrilaRia.Tests
 {
-    public class PrintTests : IDisposable
+    public class PrintTests : LabelTest
     {
-        readonly MainForm form = MainFormTests.Start();
-        readonly XPLabelDesigner designer;
-
         public PrintTests()
         {
-            designer = MainFormTests.NewLabel(form);
             designer.LabelInfo.Rows = 2;
             designer.LabelInfo.Columns = 2;
         }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        void Click(string item) => Ui.Call(Ui.Get<BarItem>(form, item), "UserClick");
 
         [Fact]
         public void J10_PreviewShowsThePagesTheSheetAsksForAndPageTwoGoesOnFromLabelFive()

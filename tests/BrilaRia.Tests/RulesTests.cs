@@ -7,21 +7,13 @@ using Xunit;
 namespace BrilaRia.Tests
 {
     /// <summary>The rules the jobs rest on: numbering, sheet geometry, arranging, units, data rows.</summary>
-    public class RulesTests : IDisposable
+    public class RulesTests : LabelTest
     {
-        readonly MainForm form = MainFormTests.Start();
-        readonly XPLabelDesigner designer;
         readonly XPLabelInfo info;
 
         public RulesTests()
         {
-            designer = MainFormTests.NewLabel(form);
             info = designer.LabelInfo;
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
         }
 
         [Fact]
