@@ -2,10 +2,8 @@
 // namespaces is used; this keeps the namespaces that the label designer's files name in using
 // directives (BarcodeTool.cs, QrcodeTool.cs, QrcodeShape.cs, CustomDiagramCommands.cs,
 // barButtonItemEvents.cs).
-namespace DevExpress.Diagram.Core.Layout { internal static class NamespaceAnchor { } }
 namespace DevExpress.Diagram.Core.Layout.Native { internal static class NamespaceAnchor { } }
 namespace DevExpress.Diagram.Core.LayoutBase { internal static class NamespaceAnchor { } }
-namespace DevExpress.Diagram.Core.Routing { internal static class NamespaceAnchor { } }
 namespace DevExpress.Diagram.Core.Routing.Native { internal static class NamespaceAnchor { } }
 namespace DevExpress.Diagram.Core.Serialization { internal static class NamespaceAnchor { } }
 namespace DevExpress.XtraDiagram.Api { internal static class NamespaceAnchor { } }

@@ -5,10 +5,10 @@ using DevExpress.Utils.Drawing;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum DefaultBoolean { True, False }
+    public enum HorzAlignment { Default, Near, Far }
+    public enum VertAlignment { Default, Top, Bottom }
+    public enum WordWrap { Default, NoWrap }
 
     public class TextOptions
     {

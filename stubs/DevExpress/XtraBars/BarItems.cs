@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars
 {
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Default, Left }
     public enum CheckBoxVisibility { None, BeforeText }
     public enum MenuDrawMode { Default, LargeImagesText }
 

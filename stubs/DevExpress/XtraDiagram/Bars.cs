@@ -139,7 +139,6 @@ namespace DevExpress.XtraDiagram.Bars
     public class DiagramBarController : Component, ISupportInitialize
     {
         DiagramControl control;
-        public DiagramBarController() { }
         public DiagramBarController(IContainer container) { container?.Add(this); }
 
         public List<BarItem> BarItems { get; } = new List<BarItem>();

@@ -145,13 +145,12 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum ButtonPredefines { Glyph, Combo }
+    public enum TextEditStyles { Standard, HideTextEditor }
+    public enum ButtonPredefines { Combo }
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        internal ButtonPredefines Kind { get; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>

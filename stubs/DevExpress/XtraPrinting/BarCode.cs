@@ -99,7 +99,7 @@ namespace DevExpress.XtraPrinting.BarCode
 
     public enum BarCodeOrientation { Normal, UpsideDown, RotateLeft, RotateRight }
     public enum QRCodeErrorCorrectionLevel { L, M, Q, H }
-    public enum QRCodeCompactionMode { AlphaNumeric, Numeric, Byte }
+    public enum QRCodeCompactionMode { Byte }
     public enum QRCodeVersion
     {
         AutoVersion, Version1, Version2, Version3, Version4, Version5, Version6, Version7, Version8, Version9, Version10,
@@ -107,12 +107,7 @@ namespace DevExpress.XtraPrinting.BarCode
         Version21, Version22, Version23, Version24, Version25, Version26, Version27, Version28, Version29, Version30,
         Version31, Version32, Version33, Version34, Version35, Version36, Version37, Version38, Version39, Version40
     }
-    public enum DataMatrixSize
-    {
-        MatrixAuto, Matrix10x10, Matrix12x12, Matrix14x14, Matrix16x16, Matrix18x18, Matrix20x20, Matrix22x22, Matrix24x24,
-        Matrix26x26, Matrix32x32, Matrix36x36, Matrix40x40, Matrix44x44, Matrix48x48, Matrix52x52, Matrix64x64, Matrix72x72,
-        Matrix80x80, Matrix88x88, Matrix96x96, Matrix104x104, Matrix120x120, Matrix132x132, Matrix144x144
-    }
+    public enum DataMatrixSize { MatrixAuto, Matrix52x52 }
 
     // Also the generator of the 1D symbologies and PDF417, which need nothing beyond their format.
     public class BarCodeGeneratorBase

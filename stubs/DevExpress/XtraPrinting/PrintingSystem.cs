@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting
 {
-    public enum PrintingSystemCommand { PageSetup, Print, PrintDirect }
+    public enum PrintingSystemCommand { PageSetup }
 
     public interface IPrintControl { }
 
@@ -27,7 +27,7 @@ namespace DevExpress.XtraPrinting
         public void AddCommandHandler(ICommandHandler handler) => handlers.Add(handler);
 
         // Handlers are asked in the order they were added; the default action runs only when
-        // none of them took the command. Print and PrintDirect have no default action here.
+        // none of them took the command.
         public void ExecCommand(PrintingSystemCommand command)
         {
             bool handled = false;

@@ -123,7 +123,7 @@ namespace DevExpress.Diagram.Core
 
     public interface IDiagramItem { }
     public interface IDiagramControl { }
-    public enum ItemUsage { Diagram, Toolbox }
+    public enum ItemUsage { }
 
     /// <summary>What a click on the canvas does: the pointer selects and moves items; with any
     /// other tool the control leaves the click to its MouseUp handlers.</summary>
@@ -161,19 +161,12 @@ namespace DevExpress.Diagram.Core
         public static readonly DiagramShapeStyleId TextItemStyleId = new DiagramShapeStyleId("Text");
     }
 
-    public struct ThicknessInfo
-    {
-        public ThicknessInfo(double left, double top, double right, double bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
-        public double Left { get; }
-        public double Top { get; }
-        public double Right { get; }
-        public double Bottom { get; }
-    }
+    public struct ThicknessInfo { }
 
     public enum DiagramDrawingContext { Controller, Printer, ExportToImage }
     public enum DiagramImageExportFormat { PNG, JPEG, BMP, GIF }
-    public enum CanvasSizeMode { None, AutoSize, Fill }
-    public enum LineJumpPlacement { None, HorizontalLines, VerticalLines }
-    public enum ConnectorType { Straight, Curved, RightAngle }
+    public enum CanvasSizeMode { None }
+    public enum LineJumpPlacement { None }
+    public enum ConnectorType { Straight }
     public enum ConnectionElementState { Visible, Hidden }
 }

@@ -16,14 +16,12 @@ namespace DevExpress.Utils.Drawing
         public InterpolationMode InterpolationMode { get => Graphics.InterpolationMode; set => Graphics.InterpolationMode = value; }
 
         public void FillRectangle(Color color, RectangleF rect) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, rect); }
-        public void FillRectangle(Brush brush, RectangleF rect) => Graphics.FillRectangle(brush, rect);
         public void DrawRectangle(Pen pen, RectangleF rect) => Graphics.DrawRectangle(pen, rect.X, rect.Y, rect.Width, rect.Height);
         public void FillEllipse(Color color, RectangleF rect) { using (var b = new SolidBrush(color)) Graphics.FillEllipse(b, rect); }
         public void DrawEllipse(Pen pen, RectangleF rect) => Graphics.DrawEllipse(pen, rect);
         public void FillPath(Brush brush, GraphicsPath path) => Graphics.FillPath(brush, path);
         public void DrawPath(Pen pen, GraphicsPath path) => Graphics.DrawPath(pen, path);
         public void DrawString(string s, Font font, Brush brush, PointF point) => Graphics.DrawString(s, font, brush, point);
-        public void DrawString(string s, Font font, Brush brush, RectangleF rect, StringFormat format) => Graphics.DrawString(s, font, brush, rect, format);
 
         public Matrix GetTransform() => Graphics.Transform;
         public void SetTransform(Matrix m) => Graphics.Transform = m;
