@@ -31,7 +31,6 @@ namespace DevExpress.XtraDiagram
 
         protected virtual void OnCustomGetSerializableItemProperties(DiagramCustomGetSerializableItemPropertiesEventArgs e) { }
 
-
         public void SaveDocument(string path)
         {
             using (var stream = File.Create(path)) SaveDocument(stream);
