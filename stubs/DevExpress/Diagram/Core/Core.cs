@@ -80,22 +80,21 @@ namespace DevExpress.Diagram.Core
     /// <summary>A shape the toolbox lists; an SVG shape keeps its SVG text.</summary>
     public class ShapeDescription
     {
-        ShapeDescription(string id, string name, string svg, Func<System.Windows.Size> getDefaultSize)
+        ShapeDescription(string id, string name, string svg)
         {
-            Id = id; Name = name; Svg = svg; GetDefaultSize = getDefaultSize;
+            Id = id; Name = name; Svg = svg;
         }
         public string Id { get; }
         public string Name { get; }
         internal string Svg { get; }
-        // Asked only when a shape is dropped at its default size, never at registration.
-        internal Func<System.Windows.Size> GetDefaultSize { get; }
 
         public static ShapeDescription CreateSvgShape(string id, string name, Stream svgStream) =>
-            new ShapeDescription(id, name, new StreamReader(svgStream).ReadToEnd(), () => new System.Windows.Size(100, 100));
+            new ShapeDescription(id, name, new StreamReader(svgStream).ReadToEnd());
 
-        /// <summary>A copy with the given id, name and default size where they are not null.</summary>
+        /// <summary>A copy with the given id and name where they are not null. The default size is
+        /// asked only when a shape is dropped at it, which the stand-in's toolbox never does.</summary>
         public ShapeDescription Update(string id = null, Func<string> getName = null, Func<System.Windows.Size> getDefaultSize = null) =>
-            new ShapeDescription(id ?? Id, getName != null ? getName() : Name, Svg, getDefaultSize ?? GetDefaultSize);
+            new ShapeDescription(id ?? Id, getName != null ? getName() : Name, Svg);
     }
 
     public class DiagramStencil
