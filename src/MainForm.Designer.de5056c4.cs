@@ -68,12 +68,12 @@ namespace BrilaRia {
                     info.LabelShape = papersetupform.LabelShape;
                     info.PrinterName = setting.PrinterName;
                     // For Custom or RawKind 256 the printer's paper is copied as width and height,
-                    // which System.Drawing gives in hundredths of an inch. Any other paper is kept
-                    // by name only.
+                    // which System.Drawing gives in hundredths of an inch, converted to the page's
+                    // pixels. Any other paper is kept by name only.
                     if(setting.DefaultPageSettings.PaperSize.RawKind == (int)System.Drawing.Printing.PaperKind.Custom
                         || setting.DefaultPageSettings.PaperSize.RawKind == 256) {
-                        info.PageWidth = setting.DefaultPageSettings.PaperSize.Width;
-                        info.PageHeight = setting.DefaultPageSettings.PaperSize.Height;
+                        info.PageWidth = DevExpress.XtraPrinting.GraphicsUnitConverter.Convert(setting.DefaultPageSettings.PaperSize.Width, 100, DevExpress.XtraPrinting.GraphicsDpi.Pixel);
+                        info.PageHeight = DevExpress.XtraPrinting.GraphicsUnitConverter.Convert(setting.DefaultPageSettings.PaperSize.Height, 100, DevExpress.XtraPrinting.GraphicsDpi.Pixel);
                     } else {
                         info.PaperName = setting.DefaultPageSettings.PaperSize.PaperName;
                     }
@@ -124,6 +124,8 @@ namespace BrilaRia {
                 // already holds.
                 SelectedDiagram.Page.Width = SelectedDiagram.LabelInfo.PageSize.Width;
                 SelectedDiagram.Page.Height = SelectedDiagram.LabelInfo.PageSize.Height;
+                // The grid was given the new tab's sheet; it shows the opened one instead.
+                SelectedDiagram.PropertyGrid.SelectedObject = SelectedDiagram.LabelInfo;
                 // The data sources that the items use join the data-source list, one entry per
                 // source that its items share again; reading a value loads the source's rows.
                 foreach(var group in SelectedDiagram.Items.OfType<DiagramShapeEx>().Where(shape => shape.DataType == DataSourceType.DataBase && shape.DataSourceItem != null).GroupBy(shape => shape.DataSourceItem.SourceContext)) {

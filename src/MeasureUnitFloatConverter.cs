@@ -32,9 +32,9 @@ namespace BrilaRia
                 // Double.Parse uses the current thread culture, not cultureInfo, and throws on
                 // empty or non-numeric text left after the suffix is removed.
                 double num = Double.Parse(sourceString);
-                // With no unit the typed number is returned unchanged as pixels; the result is a
-                // double even though ConvertTo expects a float.
-                return measureUnit == null ? num : measureUnit.ToDeviceIndependentPixels(num);
+                // With no unit the typed number is returned unchanged as pixels, as the float that
+                // the properties hold.
+                return (float)(measureUnit == null ? num : measureUnit.ToDeviceIndependentPixels(num));
             }
 
             return base.ConvertFrom(typeDescriptorContext, cultureInfo, source);

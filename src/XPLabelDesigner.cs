@@ -613,12 +613,12 @@ namespace BrilaRia {
                     labelInfo.SelectedPrinterSettings = s;
                     labelInfo.LabelShape = paperSetupForm.LabelShape;
                     labelInfo.PrinterName = s.PrinterName;
-                    // RawKind 0 or 256 is a custom paper size, so its dimensions are stored;
-                    // standard sizes are stored by name.
+                    // RawKind 0 or 256 is a custom paper size, so its dimensions are stored (from
+                    // hundredths of an inch to pixels); standard sizes are stored by name.
                     if (s.DefaultPageSettings.PaperSize.RawKind == 0 || s.DefaultPageSettings.PaperSize.RawKind == 256)
                     {
-                        labelInfo.PageWidth = s.DefaultPageSettings.PaperSize.Width;
-                        labelInfo.PageHeight = s.DefaultPageSettings.PaperSize.Height;
+                        labelInfo.PageWidth = GraphicsUnitConverter.Convert(s.DefaultPageSettings.PaperSize.Width, 100, GraphicsDpi.Pixel);
+                        labelInfo.PageHeight = GraphicsUnitConverter.Convert(s.DefaultPageSettings.PaperSize.Height, 100, GraphicsDpi.Pixel);
                     }
                     else
                         labelInfo.PaperName = s.DefaultPageSettings.PaperSize.PaperName;

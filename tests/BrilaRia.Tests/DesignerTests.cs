@@ -43,11 +43,17 @@ namespace BrilaRia.Tests
         {
             Ui.Answer<PaperSetupForm>(f => {
                 Ui.Get<ComboBox>(f, "comboBoxShape").SelectedItem = LabelShape.Ellipse;
+                var paper = Ui.Get<ComboBox>(f, "comboBoxPaper");
+                paper.SelectedIndex = paper.Items.Count - 1;
+                Ui.Get<NumericUpDown>(f, "numericWidth").Value = 100;
+                Ui.Get<NumericUpDown>(f, "numericHeight").Value = 150;
                 Ui.Get<Button>(f, "buttonOK").PerformClick();
             }, () => Click("newBarButton"));
             var second = Ui.Get<XPLabelDesigner>(form, "SelectedDiagram");
             Assert.NotSame(designer, second);
             Assert.Equal(LabelShape.Ellipse, second.LabelInfo.LabelShape);
+            Assert.Equal(100, second.LabelInfo.PageSize.Width * 25.4 / 96, 0);
+            Assert.Equal(150, second.LabelInfo.PageSize.Height * 25.4 / 96, 0);
             var view = Ui.Get<DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView>(form, "tabbedView");
             Assert.Equal(new[] { "Document1", "Document2" }, view.Documents.Select(d => d.Caption).ToArray());
         }
@@ -60,14 +66,17 @@ namespace BrilaRia.Tests
             var properties = TypeDescriptor.GetProperties(designer.LabelInfo);
             properties["Rows"].SetValue(designer.LabelInfo, 3);
             properties["Columns"].SetValue(designer.LabelInfo, 2);
-            properties["Column_Gap"].SetValue(designer.LabelInfo, 20f);
+            // As the grid sets a typed value: the row's converter reads the text (millimetres).
+            var gap = properties["Column_Gap"];
+            gap.SetValue(designer.LabelInfo, gap.Converter.ConvertFrom(new DropDownHost { Instance = designer.LabelInfo }, null, "10"));
+            Assert.Equal(37.8f, designer.LabelInfo.Column_GapF, 1);
             Assert.Equal(6, designer.LabelInfo.LabelCount);
             Assert.Equal("Rows", properties["Rows"].DisplayName);
 
             var label = designer.EditRect;
             using (var image = Export(designer)) {
                 // The second label of the first row is white and the gap before it is the grey page.
-                Assert.Equal(Color.White.ToArgb(), image.GetPixel((int)(label.Right + 20 + 10), (int)(label.Y + 10)).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), image.GetPixel((int)(label.Right + 38 + 10), (int)(label.Y + 10)).ToArgb());
                 Assert.Equal(Color.LightGray.ToArgb(), image.GetPixel((int)(label.Right + 10), (int)(label.Y + 10)).ToArgb());
             }
         }
@@ -171,9 +180,15 @@ namespace BrilaRia.Tests
         {
             Ui.Answer<PaperSetupForm>(f => {
                 Ui.Get<ComboBox>(f, "comboBoxShape").SelectedItem = LabelShape.Rectangle;
+                var paper = Ui.Get<ComboBox>(f, "comboBoxPaper");
+                paper.SelectedIndex = paper.Items.Count - 1;
+                Ui.Get<NumericUpDown>(f, "numericWidth").Value = 100;
+                Ui.Get<NumericUpDown>(f, "numericHeight").Value = 150;
                 Ui.Get<Button>(f, "buttonOK").PerformClick();
             }, () => Click("barButtonItemPaperSetup"));
             Assert.Equal(LabelShape.Rectangle, designer.LabelInfo.LabelShape);
+            Assert.Equal(100, designer.LabelInfo.PageSize.Width * 25.4 / 96, 0);
+            Assert.Equal(150, designer.LabelInfo.PageSize.Height * 25.4 / 96, 0);
         }
     }
 }

@@ -66,6 +66,7 @@ namespace BrilaRia.Tests
                 Assert.Equal((3, 2, 12f, LabelShape.Ellipse), (copy.LabelInfo.Rows, copy.LabelInfo.Columns, copy.LabelInfo.Row_Gap, copy.LabelInfo.LabelShape));
                 Assert.Equal(designer.LabelInfo.PageSize, copy.LabelInfo.PageSize);
                 Assert.Same(copy, copy.LabelInfo.designer);
+                Assert.Same(copy.LabelInfo, Ui.Get<DevExpress.XtraVerticalGrid.PropertyGridControl>(reopened, "propertyGridControl").SelectedObject);
             }
         }
 

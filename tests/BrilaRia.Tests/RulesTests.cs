@@ -88,11 +88,11 @@ namespace BrilaRia.Tests
             var converter = new MeasureUnitFloatConverter();
             var context = new DropDownHost { Instance = info };
             Assert.Equal("25.4mm", converter.ConvertTo(context, null, 96f, typeof(string)));
-            Assert.Equal(96d, (double)converter.ConvertFrom(context, null, "25.4mm"), 3);
+            Assert.Equal(96f, (float)converter.ConvertFrom(context, null, "25.4mm"), 3);
             info.MeasureUnit = MyUnit.Inch;
             Assert.Equal("1.5in", converter.ConvertTo(context, null, 144f, typeof(string)));
             info.MeasureUnit = MyUnit.Pixel;
-            Assert.Equal(12d, (double)converter.ConvertFrom(context, null, "12px"), 3);
+            Assert.Equal(12f, (float)converter.ConvertFrom(context, null, "12px"), 3);
         }
 
         [Fact]
