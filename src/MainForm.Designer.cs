@@ -294,6 +294,7 @@ namespace BrilaRia {
             // 
             resources.ApplyResources(this.propertyDescriptionControl1, "propertyDescriptionControl1");
             this.propertyDescriptionControl1.Name = "propertyDescriptionControl1";
+            this.propertyDescriptionControl1.PropertyGrid = this.propertyGridControl;
             // 
             // propertyGridControl
             // 

@@ -79,37 +79,31 @@ namespace BrilaRia
                 case "Margins":
                     text = Properties.Resources.MarginsDescription;
                     break;
-                // The key is spelled "LandScape" with a capital S, while the resource is named
-                // LandscapeDescription. Callers must use the key spelling shown here.
-                case "LandScape":
+                case "Landscape":
                     text = Properties.Resources.LandscapeDescription;
                     break;
                 case "LabelShape":
                     text = Properties.Resources.LabelShapeDescription;
                     break;
-                // The key name and the resource name differ: CornerRadius reads RadiusDescription.
-                case "CornerRadius":
+                case "Radius":
                     text = Properties.Resources.RadiusDescription;
                     break;
-                // ColumnCount reads RowsDescription and RowCount reads ColumnsDescription. Any
-                // change to these two cases must keep both the keys and the resource texts in
-                // step.
-                case "ColumnCount":
+                case "Rows":
                     text = Properties.Resources.RowsDescription;
                     break;
-                case "RowCount":
+                case "Columns":
                     text = Properties.Resources.ColumnsDescription;
                     break;
-                case "RowGap":
+                case "Row_Gap":
                     text = Properties.Resources.Row_GapDescription;
                     break;
-                case "ColumnGap":
+                case "Column_Gap":
                     text = Properties.Resources.Column_GapDescription;
                     break;
-                case "LabelWidth":
+                case "Label_Width":
                     text = Properties.Resources.Label_WidthDescription;
                     break;
-                case "LabelHeight":
+                case "Label_Height":
                     text = Properties.Resources.Label_HeightDescription;
                     break;
                 case "MeasureUnit":

@@ -106,6 +106,7 @@ namespace BrilaRia.Tests
             var data = new DataObject(DataFormats.FileDrop, new[] { file });
             var screen = designer.PointToScreen(ClientPoint(40, 40));
             var args = new DragEventArgs(data, 0, screen.X, screen.Y, DragDropEffects.Copy, DragDropEffects.None);
+            Assert.True(designer.AllowDrop);
             Ui.Call(designer, "OnDragOver", args);
             Assert.Equal(DragDropEffects.Copy, args.Effect);
             Ui.Call(designer, "OnDragDrop", args);

@@ -88,6 +88,18 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
+        public void J14_TheFocusedRowShowsItsDescription()
+        {
+            var grid = Ui.Get<PropertyGridControl>(form, "propertyGridControl");
+            var root = grid.SelectedGridItem;
+            while (root.Parent != null)
+                root = root.Parent;
+            var rows = root.GridItems.Cast<GridItem>().SelectMany(i => i.GridItemType == GridItemType.Category ? i.GridItems.Cast<GridItem>() : new[] { i });
+            grid.SelectedGridItem = rows.Single(i => i.PropertyDescriptor.Name == "Rows");
+            Assert.Contains(Properties.Resources.RowsDescription, Ui.Get<Control>(form, "propertyDescriptionControl1").Text);
+        }
+
+        [Fact]
         public void J16_SvgFilesBesideTheProgramAreListedInTheToolbox()
         {
             var folder = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "svg-shapes", "Arrows");

@@ -61,7 +61,19 @@ namespace BrilaRia.Tests
                 Thread.Sleep(200);
                 printed = Directory.GetFiles(folder, "*.pdf").Except(before).ToArray();
             }
-            Assert.Single(printed);
+            // The A4 sheet prints on an A4 page (595 x 842 pt; Mono truncates the printer's A4 to
+            // 594 x 841), with the text under the barcode.
+            var size = System.Text.RegularExpressions.Regex.Match(Run("pdfinfo", Assert.Single(printed)), @"Page size: +([\d.]+) x ([\d.]+) pts");
+            Assert.Equal(595, double.Parse(size.Groups[1].Value), 1.5);
+            Assert.Equal(842, double.Parse(size.Groups[2].Value), 1.5);
+            Assert.Contains("E1", Run("pdftotext", printed[0] + " -"));
+        }
+
+        static string Run(string program, string arguments)
+        {
+            var start = new System.Diagnostics.ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = System.Diagnostics.Process.Start(start))
+                return process.StandardOutput.ReadToEnd();
         }
     }
 }

@@ -97,6 +97,8 @@ namespace DevExpress.XtraDiagram
                 | ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
             BackColor = Color.FromArgb(200, 200, 200);
             AutoScroll = true;
+            // Like the control it stands in for, the canvas takes drops (files from other programs).
+            AllowDrop = true;
             Items = new DiagramItemCollection(this);
             Page = new DiagramRoot(this);
             OptionsView = new DiagramOptionsView(this);

@@ -27,7 +27,8 @@ namespace DevExpress.XtraPrinting
         public static BrickStringFormat Create(TextAlignment alignment, bool wordWrap)
         {
             int a = (int)alignment;
-            var f = new StringFormat(wordWrap ? 0 : StringFormatFlags.NoWrap)
+            // NoClip: Mono's printer graphics drop text clipped to its layout rectangle.
+            var f = new StringFormat(StringFormatFlags.NoClip | (wordWrap ? 0 : StringFormatFlags.NoWrap))
             {
                 Alignment = (StringAlignment)(a % 3),
                 LineAlignment = (StringAlignment)(a / 3),
@@ -208,6 +209,9 @@ namespace DevExpress.XtraPrinting.BarCode
                     x = end;
                 }
             g.SmoothingMode = smoothing;
+            // Mono's printer graphics drop text drawn under a clip, so the text goes out unclipped
+            // (the format has NoClip too).
+            g.ResetClip();
             if (data.ShowText && textBounds.Height > 0)
                 g.DrawString(data.Text, Font(data), Brushes.Black, textBounds, Format(data));
         }

@@ -34,7 +34,8 @@ namespace DevExpress.XtraVerticalGrid
 
     public class PropertyGridControl : PropertyGrid, ISupportInitialize
     {
-        public PropertyGridControl() { OptionsBehavior = new PropertyGridOptionsBehavior(this); }
+        // Descriptions show in a PropertyDescriptionControl, not in a help pane of the grid.
+        public PropertyGridControl() { OptionsBehavior = new PropertyGridOptionsBehavior(this); HelpVisible = false; }
         public PropertyGridOptionsBehavior OptionsBehavior { get; }
         public PropertyGridOptionsFind OptionsFind { get; } = new PropertyGridOptionsFind();
         public PropertyGridOptionsView OptionsView { get; } = new PropertyGridOptionsView();
@@ -54,6 +55,23 @@ namespace DevExpress.XtraVerticalGrid
         void ISupportInitialize.EndInit() { }
     }
 
-    /// <summary>The grid shows descriptions in its own help pane; this is an empty panel.</summary>
-    public class PropertyDescriptionControl : Panel { }
+    /// <summary>Shows the name and the description of its grid's focused row.</summary>
+    public class PropertyDescriptionControl : Label
+    {
+        PropertyGridControl propertyGrid;
+
+        public PropertyGridControl PropertyGrid
+        {
+            get => propertyGrid;
+            set
+            {
+                propertyGrid = value;
+                propertyGrid.SelectedGridItemChanged += (s, e) => ShowRow(e.NewSelection);
+                // Reloading the rows focuses one again without telling.
+                propertyGrid.SelectedObjectsChanged += (s, e) => ShowRow(propertyGrid.SelectedGridItem);
+            }
+        }
+
+        void ShowRow(GridItem row) => Text = row?.PropertyDescriptor == null ? "" : row.Label + System.Environment.NewLine + row.PropertyDescriptor.Description;
+    }
 }
