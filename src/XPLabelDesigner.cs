@@ -562,7 +562,7 @@ namespace BrilaRia {
             //繪製邊界
             if (e.Context == DiagramDrawingContext.Controller && lisEditArea && ContextState == ContextState.LabelDesigner) {
 
-                var pen = new Pen(Brushes.Red, 1.0f);
+                using var pen = new Pen(Brushes.Red, 1.0f);
 
                 GdiGraphicsWrapper grw = new GdiGraphicsWrapper(e.Graphics);
 
@@ -659,8 +659,10 @@ namespace BrilaRia {
                 Height = LabelInfo.PageSize.Height
             };
 
-            var border = new Pen(Color.DarkGray);
-            var border2 = new Pen(Color.DarkBlue) { Width=2.0f };
+            using var border = new Pen(Color.DarkGray);
+            using var border2 = new Pen(Color.DarkBlue) { Width=2.0f };
+            using var indexFont = new Font("Segoe UI", 18f);
+            using var editorAreaFont = new Font("Segoe UI", 24f);
 
 
             e.GraphicsCache.SmoothingMode = SmoothingMode.HighQuality;
@@ -714,12 +716,12 @@ namespace BrilaRia {
                     // Editor Area + Index 
                     if (ContextState == ContextState.LabelDesigner && labelCount > 1) {
 
-                        e.GraphicsCache.DrawString(lpCount.ToString(), new Font("Segoe UI", 18f),
+                        e.GraphicsCache.DrawString(lpCount.ToString(), indexFont,
                             Brushes.LightGray, new PointF(editRect.X + (editRect.Width / 2) - 5, editRect.Y + (editRect.Height / 2) - 5));
 
                         if (lpCount == 1) {
 
-                            e.GraphicsCache.DrawString(Resources.EditorArea, new Font("Segoe UI", 24f),
+                            e.GraphicsCache.DrawString(Resources.EditorArea, editorAreaFont,
                                 Brushes.LightGray, new PointF(editRect.X + (editRect.Width / 2) - 80,
                                     editRect.Y + (editRect.Height / 2) - 50));
                         }
@@ -741,7 +743,7 @@ namespace BrilaRia {
 
         #region rounded rect
         public void DrawRoundedRectangle(GraphicsCache gr, Brush br, Pen pen, RectangleF rect, float radius) {
-            var gp = CreateRoundRectPath(rect.X, rect.Y, rect.Width, rect.Height, radius);
+            using var gp = CreateRoundRectPath(rect.X, rect.Y, rect.Width, rect.Height, radius);
             gr.FillPath(br, gp);
             gr.DrawPath(pen, gp);
         }
@@ -796,7 +798,8 @@ namespace BrilaRia {
        
 
         protected override void OnDragDrop(DragEventArgs drgevent) {
-            // Dropped files are each added as an image item at its natural pixel size.
+            // Dropped files with an image extension (as OnDragOver checks) are each added as an
+            // image item at its natural pixel size; other files are skipped.
             string[] files = (string[])drgevent.Data.GetData(DataFormats.FileDrop);
             if (files != null && files.Length > 0) {
                 var dx =0;
@@ -804,6 +807,8 @@ namespace BrilaRia {
                 var pp = this.PointToClient(new System.Drawing.Point(drgevent.X, drgevent.Y));
                 var pointf = this.PointToDocument(new PointFloat(pp.X, pp.Y));
                 foreach (string file in files) {
+                    if (!ImageFileExt.Contains(System.IO.Path.GetExtension(file).ToLower()))
+                        continue;
                     DiagramImage diagramImage = new DiagramImage();
                     var bmp = new Bitmap(file);
                     diagramImage.Size = new SizeF(bmp.Width, bmp.Height);
@@ -867,10 +872,9 @@ namespace BrilaRia {
                 float scaleX = 320f / LabelInfo.Label_Width;
                 float scaleY = 240f / LabelInfo.Label_Height;
 
-                // Scales to a 320 by 240 thumbnail: when the label is wider than 320 the smaller
-                // ratio shrinks it to fit, otherwise the larger ratio enlarges it.
-                float scale = scaleX < 1 ? scaleX < scaleY ? scaleX : scaleY
-                 : scaleX > scaleY ? scaleX : scaleY;
+                // Scales to fit a 320 by 240 thumbnail: the smaller ratio shrinks or enlarges the
+                // label so that neither side passes its bound.
+                float scale = scaleX < scaleY ? scaleX : scaleY;
 
                 // The thumbnail is exported before the template file is written.
                 ExportToImage(tmp, null, null, scale);

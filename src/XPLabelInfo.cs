@@ -110,7 +110,7 @@ public class XPLabelInfo {
     }
   }
 
-  [Browsable(false), DefaultValue(PaperKind.A4), XtraSerializableProperty, RefreshProperties(RefreshProperties.All),
+  [Browsable(false), DefaultValue(DefaultPaperKind), XtraSerializableProperty, RefreshProperties(RefreshProperties.All),
       TypeConverter(typeof(LabelPaperKindConverter)), MyCategory("PaperSettings"), MyDisplayName("PaperKind"), MyDescription("PaperKind"), Localizable(true)]
   public PaperKind PaperKind {
     get => paperKind;
@@ -145,7 +145,9 @@ public class XPLabelInfo {
         // Top and bottom margins are zero. The sides come from the printer's printable area, and
         // when no right margin remains the left value is used for it.
         margins.Bottom = margins.Top = 0;
-        PrinterSettings settings = SelectedPrinterSettings;
+        // The settings chosen in Paper Setup are used while they name this printer; otherwise
+        // (another printer, or an opened sheet, which keeps no settings) the printer's own.
+        PrinterSettings settings = SelectedPrinterSettings?.PrinterName == printerName ? SelectedPrinterSettings : new() { PrinterName = printerName };
         margins.Left = (int)settings.DefaultPageSettings.PrintableArea.X;
         // Mono reports an empty printable area; the paper then keeps no side margins.
         RectangleF area = settings.DefaultPageSettings.PrintableArea;
@@ -159,9 +161,10 @@ public class XPLabelInfo {
   [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
   public SizeF PageSize {
     get => new(PageWidth, PageHeight);
+    // The size is read rotated in landscape, so it is stored turned back.
     set {
-      pageSize.Width = value.Width;
-      pageSize.Height = value.Height;
+      pageSize.Width = landscape ? value.Height : value.Width;
+      pageSize.Height = landscape ? value.Width : value.Height;
     }
   }
 
@@ -173,9 +176,9 @@ public class XPLabelInfo {
     get {
       float w = pageSize.Width - margins.Left - margins.Right;
       float h = pageSize.Height - margins.Top - margins.Bottom;
-      // Width and height are taken from the unrotated page and swapped here when the view is
-      // landscape, so the label size follows the designer's orientation.
-      if (designer.OptionsView.Landscape) {
+      // Width and height are taken from the unrotated page and swapped here when the sheet is
+      // landscape, which the designer's view follows.
+      if (landscape) {
         (h, w) = (w, h);
       }
       // Columns split the width left after the gaps. For example, 850 wide with 100 margins each
@@ -293,9 +296,12 @@ public class XPLabelInfo {
 
   /// <summary>
   /// The designer view is given the unrotated size and margins. Orientation is passed separately
-  /// through OnLandscapeChanged.
+  /// through OnLandscapeChanged. Like OnLabelSizeChanged, this waits for a designer.
   /// </summary>
   private void OnPageSizeChanged() {
+    if (designer == null) {
+      return;
+    }
     designer.OptionsView.PaperKind = paperKind;
     designer.OptionsView.PageSize = pageSize;
     designer.OptionsView.PageMargin = new Padding(margins.Left, margins.Top, margins.Right, margins.Bottom);
@@ -311,6 +317,9 @@ public class XPLabelInfo {
   }
 
   private void OnLandscapeChanged() {
+    if (designer == null) {
+      return;
+    }
     designer.OptionsView.Landscape = landscape;
     OnLabelSizeChanged();
   }
@@ -495,7 +504,7 @@ public class XPLabelInfo {
         }
       }
 
-      designer.Refresh();
+      designer?.Refresh();
     }
   }
 

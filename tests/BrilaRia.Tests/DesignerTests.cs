@@ -103,7 +103,10 @@ namespace BrilaRia.Tests
             var file = Path.Combine(Path.GetTempPath(), "drop.png");
             using (var bitmap = new Bitmap(30, 20))
                 bitmap.Save(file);
-            var data = new DataObject(DataFormats.FileDrop, new[] { file });
+            // A file that is no image, dropped with it, is left out.
+            var notes = Path.Combine(Path.GetTempPath(), "drop.txt");
+            File.WriteAllText(notes, "notes");
+            var data = new DataObject(DataFormats.FileDrop, new[] { notes, file });
             var screen = designer.PointToScreen(ClientPoint(40, 40));
             var args = new DragEventArgs(data, 0, screen.X, screen.Y, DragDropEffects.Copy, DragDropEffects.None);
             Assert.True(designer.AllowDrop);

@@ -67,6 +67,9 @@ namespace BrilaRia.Tests
                 Assert.Equal(designer.LabelInfo.PageSize, copy.LabelInfo.PageSize);
                 Assert.Same(copy, copy.LabelInfo.designer);
                 Assert.Same(copy.LabelInfo, Ui.Get<DevExpress.XtraVerticalGrid.PropertyGridControl>(reopened, "propertyGridControl").SelectedObject);
+                // The opened sheet keeps no printer settings; a paper is looked up from its printer.
+                copy.LabelInfo.PaperName = "A5";
+                Assert.Equal(148, copy.LabelInfo.PageSize.Width * 25.4 / 96, 0);
             }
         }
 

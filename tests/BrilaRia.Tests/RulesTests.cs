@@ -46,6 +46,18 @@ namespace BrilaRia.Tests
             Assert.Equal((int)(height - 30) / 4, info.LabelSize.Height, 3);
             info.Landscape = true;
             Assert.Equal((height - 20) / 3, info.LabelSize.Width, 3);
+            // The page size is read turned in landscape and written back unchanged.
+            var page = info.PageSize;
+            info.PageSize = page;
+            Assert.Equal(page, info.PageSize);
+        }
+
+        [Fact]
+        public void ASheetTakesItsSettingsBeforeADesignerIsAttached()
+        {
+            var sheet = new XPLabelInfo { Landscape = true, Columns = 2, PaperKind = System.Drawing.Printing.PaperKind.A5, PrintLabels = 3 };
+            Assert.Equal(210, sheet.PageSize.Width * 25.4 / 96, 0);
+            Assert.Equal((sheet.PageSize.Width - 200 - sheet.Column_GapF) / 2, sheet.LabelSize.Width, 2);
         }
 
         [Fact]
