@@ -24,7 +24,7 @@ namespace BrilaRia
 			{
 				return value;
 			}
-			ListBox listBox = new ListBox();
+			using ListBox listBox = new ListBox();
 			listBox.SelectionMode = SelectionMode.One;
 			// Any selection change closes the drop-down, so a single click picks a field.
 			listBox.SelectedValueChanged += OnListBoxSelectedValueChanged;

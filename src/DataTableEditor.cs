@@ -23,16 +23,16 @@ namespace BrilaRia
 			{
 				return value;
 			}
-			ListBox listBox = new ListBox();
+			using ListBox listBox = new ListBox();
 			listBox.SelectionMode = SelectionMode.One;
 			// Any selection change closes the drop-down, so one click picks a table.
 			listBox.SelectedValueChanged += OnListBoxSelectedValueChanged;
 			listBox.DisplayMember = "TableName";
-			// Items are DataSourceItem objects shown by TableName, matched to value by TableName.
+			// Items are DataSourceItem objects shown by TableName, matched to the value's TableName.
 			foreach (DataSourceItem dataSourceList in DiagramShapeEx.DataSourceLists)
 			{
 				int num = listBox.Items.Add(dataSourceList);
-				if (dataSourceList.TableName.Equals(value))
+				if (dataSourceList.TableName.Equals((value as DataSourceItem)?.TableName))
 				{
 					listBox.SelectedIndex = num;
 				}

@@ -111,9 +111,8 @@ namespace BrilaRia
                 if ((object)value != (object)oldShapeType)
                 {
                     dataSourceItem = value;
-                    // Assigning null gets past the reference check and then fails here on the Type
-                    // read.
-                    if (dataSourceItem.Type == DataBaseType.Excel)
+                    // Null clears the source, and no table is loaded.
+                    if (dataSourceItem?.Type == DataBaseType.Excel)
                     {
                         // Schema must be XML that the Excel data source can load; a parse failure
                         // throws from the setter and leaves dataSourceItem already replaced.
@@ -124,7 +123,7 @@ namespace BrilaRia
                         // CurrentDataTable for everyone; this path does not call Fill.
                         DiagramShapeEx.CurrentDataTable = ds.ToDataTable();
                     }
-                    if (dataSourceItem.Type == DataBaseType.DataBase)
+                    if (dataSourceItem?.Type == DataBaseType.DataBase)
                     {
                         XElement root = XElement.Parse(dataSourceItem.Schema);
                         SqlDataSource ds = new SqlDataSource();
@@ -575,7 +574,7 @@ namespace BrilaRia
                         else if (dataSourceItem.Type == DataBaseType.DataBase)
                         {
                             XElement root = XElement.Parse(dataSourceItem.Schema);
-                            SqlDataSource ds = new SqlDataSource();
+                            using SqlDataSource ds = new SqlDataSource();
                             ds.LoadFromXml(root);
                             ds.Fill();
                             dataSourceItem.DataTable = ds.ToDataTable();

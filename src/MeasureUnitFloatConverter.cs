@@ -60,7 +60,7 @@ namespace BrilaRia
             {
                 var measureUnit = GetMeasureUnit(typeDescriptorContext);
                 if (measureUnit == null)
-                    return value;
+                    return base.ConvertTo(typeDescriptorContext, cultureInfo, value, destinationType);
                 // TrimEnd drops trailing spaces, for example when a suffix ends in a space.
                 return string.Format("{0}{1}", ConvertFromDIP(number, measureUnit), measureUnit.Suffix).TrimEnd();
             }

@@ -350,6 +350,7 @@ namespace BrilaRia
 
         /// <summary>
         /// Both DPI values start at 300, so Module stays in its own units until they are changed.
+        /// The error correction level starts at its declared default, Q.
         /// </summary>
         public QrCodeShape()
         {
@@ -360,6 +361,7 @@ namespace BrilaRia
             fromDpi = 300f;
             toDpi = 300f;
             _Symbology = QrCodeSym.QRCode;
+            _ErrorCorrectionLevel = QRCodeErrorCorrectionLevel.Q;
             // A zero border keeps any outline from being drawn around the code.
             this.Appearance.BorderSize = 0;
         }
@@ -386,7 +388,7 @@ namespace BrilaRia
                     CompactionMode = DevExpress.XtraPrinting.BarCode.QRCodeCompactionMode.Byte,
                     Logo = new DevExpress.XtraPrinting.Drawing.ImageSource(_Logo),
                     ErrorCorrectionLevel = _ErrorCorrectionLevel,
-                    Version = QRCodeVersion.AutoVersion
+                    Version = _Version
                 };
             }
             else if (Symbology == QrCodeSym.DataMatrixGS1)

@@ -19,8 +19,10 @@ namespace BrilaRia.Tests
             designer.LabelInfo.Columns = 2;
         }
 
+        string Read(DiagramShapeEx item, int label, BarcodeFormat format) => Decode(item, label, format)?.Text;
+
         /// <summary>Places the item in the first label and reads the code drawn in label N.</summary>
-        string Read(DiagramShapeEx item, int label, BarcodeFormat format)
+        Result Decode(DiagramShapeEx item, int label, BarcodeFormat format)
         {
             item.X = designer.EditRect.X + 15;
             item.Y = designer.EditRect.Y + 15;
@@ -33,7 +35,7 @@ namespace BrilaRia.Tests
                     var reader = new BarcodeReader { AutoRotate = false };
                     reader.Options.PossibleFormats = new[] { format };
                     reader.Options.TryHarder = true;
-                    return reader.Decode(code)?.Text;
+                    return reader.Decode(code);
                 }
             }
         }
@@ -78,6 +80,16 @@ namespace BrilaRia.Tests
                 g.Clear(Color.Red);
             var code = Serial(new QrCodeShape { Width = 100, Height = 100, ErrorCorrectionLevel = QRCodeErrorCorrectionLevel.H, Logo = logo });
             Assert.Equal("E0002", Read(code, 1, BarcodeFormat.QR_CODE));
+        }
+
+        [Fact]
+        public void J6_QrCodeHasItsDeclaredDefaultLevelAndTheChosenVersion()
+        {
+            var code = Serial(new QrCodeShape { Width = 150, Height = 150 });
+            Assert.Equal("Q", Decode(code, 0, BarcodeFormat.QR_CODE).ResultMetadata[ResultMetadataType.ERROR_CORRECTION_LEVEL].ToString());
+            // Version 5 at level Q holds 62 data codewords (version 1, the automatic choice, 13).
+            code.Version = QRCodeVersion.Version5;
+            Assert.Equal(62, Decode(code, 0, BarcodeFormat.QR_CODE).RawBytes.Length);
         }
 
         [Fact]

@@ -20,11 +20,13 @@ namespace BrilaRia.Tests
         public object Pick;
         public object Instance { get; set; }
         public object[] Offered;
+        public object Preselected;
 
         public void DropDownControl(Control control)
         {
             var list = (ListBox)control;
             Offered = list.Items.Cast<object>().ToArray();
+            Preselected = list.SelectedItem;
             list.SelectedItem = Offered.FirstOrDefault(i => i.ToString() == Pick.ToString()
                 || (i as DevExpress.XtraEditors.ImageListBoxItem)?.Value.ToString() == Pick.ToString());
             if (control is ValuePicker)
@@ -57,7 +59,7 @@ namespace BrilaRia.Tests
             var table = new System.Data.DataTable();
             table.Columns.Add("code");
             table.Columns.Add("name");
-            var source = new DataSourceItem { TableName = "products", DataTable = table };
+            var source = new DataSourceItem { TableName = "products", DataTable = table, Schema = "<ExcelDataSource />" };
             DiagramShapeEx.DataSourceLists.Add(source);
             DiagramShapeEx.CurrentDataTable = table;
             var text = new DiagramShapeEx { DataType = DataSourceType.DataBase };
@@ -65,7 +67,16 @@ namespace BrilaRia.Tests
             designer.SelectItem(text);
             var shown = Ui.Get<PropertyGridControl>(form, "propertyGridControl").SelectedObject;
 
-            Assert.Same(source, Edit(shown, "DataSourceItem", new DropDownHost { Pick = "products" }));
+            var picked = Edit(shown, "DataSourceItem", new DropDownHost { Pick = "products" });
+            Assert.Same(source, picked);
+            TypeDescriptor.GetProperties(shown)["DataSourceItem"].SetValue(shown, picked);
+            var again = new DropDownHost { Pick = "products" };
+            Edit(shown, "DataSourceItem", again);
+            Assert.Same(source, again.Preselected);
+            // Clearing the source leaves the item's own content.
+            text.DataSourceItem = null;
+            Assert.Equal(text.Content, text.GetContent(0));
+            DiagramShapeEx.CurrentDataTable = table;
             var host = new DropDownHost { Pick = "name" };
             Assert.Equal("name", Edit(shown, "DataField", host));
             Assert.Equal(new object[] { "code", "name" }, host.Offered);

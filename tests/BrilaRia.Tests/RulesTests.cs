@@ -61,6 +61,14 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
+        public void PropertyVisibilityChangesOnlyAnAttributeThePropertyCarries()
+        {
+            // LabelShape carries no BrowsableAttribute: the shared default must stay as it is.
+            Record.Exception(() => PropertyHandle.SetPropertyVisibility(info, "LabelShape", false));
+            Assert.True(System.ComponentModel.BrowsableAttribute.Default.Browsable);
+        }
+
+        [Fact]
         public void RowsAndColumnsThatMakeLabelsSmallerThan50AreRefusedAndRadiusIsClamped()
         {
             info.Rows = 3;
