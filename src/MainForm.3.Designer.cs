@@ -71,7 +71,7 @@ namespace BrilaRia {
             this.barButtonGroup11.Name = "barButtonGroup11";
 
             this.barButtonSaveFile.ActAsDropDown = true;
-            this.barButtonSaveFile.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
+            this.barButtonSaveFile.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
             resources.ApplyResources(this.barButtonSaveFile, "barButtonSaveFile");
             this.barButtonSaveFile.DropDownControl = this.popupMenuSaveFile;
             this.barButtonSaveFile.Id = 185;

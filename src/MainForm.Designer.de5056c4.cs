@@ -29,8 +29,8 @@ namespace BrilaRia {
                 // Turns the file's folder, relative to svg-shapes, into a dotted group name. For
                 // example, "svg-shapes\Arrows\Basic\a.svg" becomes "\Arrows\Basic", then
                 // "Arrows\Basic", then "Arrows.Basic". A file lying directly in svg-shapes leaves
-                // an empty string, and Remove(0, 1) throws on it.
-                var groupName = Path.GetDirectoryName(svgFilePath).Replace(svgFolderPath, "").Remove(0, 1).Replace(@"\", ".");
+                // an empty string, the name of its group.
+                var groupName = Path.GetDirectoryName(svgFilePath).Replace(svgFolderPath, "").TrimStart(Path.DirectorySeparatorChar).Replace(@"\", ".");
                 var shapeName = Path.GetFileNameWithoutExtension(svgFilePath);
                 // A stencil is reused only while consecutive files share a group. When the group
                 // changes, a new stencil with that name is created and registered.
@@ -81,6 +81,7 @@ namespace BrilaRia {
                     newone.PropertyGrid.InvalidateRows();
                 }
             }
+            papersetupform.Dispose();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private BaseDocument NewFile() {
@@ -127,8 +128,8 @@ namespace BrilaRia {
                 // The grid was given the new tab's sheet; it shows the opened one instead.
                 SelectedDiagram.PropertyGrid.SelectedObject = SelectedDiagram.LabelInfo;
                 // The data sources that the items use join the data-source list, one entry per
-                // source that its items share again; reading a value loads the source's rows.
-                foreach(var group in SelectedDiagram.Items.OfType<DiagramShapeEx>().Where(shape => shape.DataType == DataSourceType.DataBase && shape.DataSourceItem != null).GroupBy(shape => shape.DataSourceItem.SourceContext)) {
+                // table of a source that its items share again; reading a value loads the rows.
+                foreach(var group in SelectedDiagram.Items.OfType<DiagramShapeEx>().Where(shape => shape.DataType == DataSourceType.DataBase && shape.DataSourceItem != null).GroupBy(shape => (shape.DataSourceItem.SourceContext, shape.DataSourceItem.TableName))) {
                     var item = group.First().DataSourceItem;
                     group.First().GetContent(0);
                     group.ToList().ForEach(shape => shape.DataSourceItem = item);
@@ -203,11 +204,13 @@ namespace BrilaRia {
             // are dropped.
             if(item.TableName == null)
                 return;
-            // SourceContext identifies a data source. A duplicate is only selected again and added
-            // to neither list, which keeps the combo box and DiagramShapeEx.DataSourceLists
+            // SourceContext identifies a data source and TableName one of its tables (a query may
+            // give several). A duplicate is not added to either list; the entry already there is
+            // selected again, which keeps the combo box and DiagramShapeEx.DataSourceLists
             // holding the same sources.
-            if(repositoryItemComboBox1.Items.Cast<DataSourceItem>().Any(t => t.SourceContext == item.SourceContext)) {
-                barEditItemDatasource.EditValue = item;
+            var loaded = repositoryItemComboBox1.Items.Cast<DataSourceItem>().FirstOrDefault(t => t.SourceContext == item.SourceContext && t.TableName == item.TableName);
+            if(loaded != null) {
+                barEditItemDatasource.EditValue = loaded;
                 System.Windows.Forms.MessageBox.Show(string.Format(BrilaRia.Properties.Resources.DatasourceAdded, item));
             } else {
                 repositoryItemComboBox1.Items.Add(item);
@@ -219,17 +222,20 @@ namespace BrilaRia {
         private void UpdateDataSourceItem(DataSourceItem olditem, DataSourceItem newitem) {
             if(olditem.SourceContext == null || newitem.SourceContext == null)
                 return;
-            // Every entry with the old SourceContext is replaced in both lists, including all
-            // tables that share one SQL connection.
+            // The entry of the old source is replaced in both lists: an Excel source's one table,
+            // or the table of a SQL source's query that has the new item's name, so each table
+            // that shares one SQL connection gets its own new item.
             for(var i = 0; i < repositoryItemComboBox1.Items.Count; i++) {
-                if((repositoryItemComboBox1.Items[i] as DataSourceItem).SourceContext == olditem.SourceContext) {
+                var entry = repositoryItemComboBox1.Items[i] as DataSourceItem;
+                if(entry.SourceContext == olditem.SourceContext && (olditem.Type == DataBaseType.Excel || entry.TableName == newitem.TableName)) {
                     repositoryItemComboBox1.Items[i] = newitem;
                     barEditItemDatasource.EditValue = newitem;
                 }
             }
 
             for(var i = 0; i < DiagramShapeEx.DataSourceLists.Count; i++) {
-                if(DiagramShapeEx.DataSourceLists[i].SourceContext == olditem.SourceContext) {
+                var entry = DiagramShapeEx.DataSourceLists[i];
+                if(entry.SourceContext == olditem.SourceContext && (olditem.Type == DataBaseType.Excel || entry.TableName == newitem.TableName)) {
                     DiagramShapeEx.DataSourceLists[i] = newitem;
                 }
             }
@@ -296,8 +302,7 @@ namespace BrilaRia {
                     UpdateDataSourceItem(olditem, newitem);
             } else if(olditem.Type== DataBaseType.DataBase) {
                 var schema = System.Xml.Linq.XElement.Parse(olditem.Schema);
-                // Each returned item in turn replaces every entry still matching the old
-                // SourceContext.
+                // Each returned item in turn replaces the entry of its own table.
                 NewSQLDataSource(olditem.SourceContext, schema).ForEach(newitem=> {
                     UpdateDataSourceItem(olditem, newitem);
                 });
@@ -438,6 +443,7 @@ namespace BrilaRia {
         private void ShowAbout() {
             var frmAbout=new AboutForm();
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {

@@ -105,5 +105,32 @@ namespace BrilaRia.Tests
             item.DataTable = null;
             Assert.Equal("P002", Labels(2)[1]);
         }
+
+        [Fact]
+        public void J13_EveryTableOfAQueryJoinsTheListIsEditedOnItsOwnAndReopens()
+        {
+            const string query = "SELECT code FROM products ORDER BY code; SELECT name FROM products ORDER BY code";
+            Assert.Null(Ui.MessageBoxText(() => Wizard("Database connection", Connection, () =>
+                Wizard("Query", query, () => Click("barButtonAddDatabase")))));
+            Func<string[]> firstColumns = () => DiagramShapeEx.DataSourceLists.Select(i => i.DataTable.Columns[0].ColumnName).ToArray();
+            Assert.Equal(new[] { "code", "name" }, firstColumns());
+            Wizard("Query", query, () => Click("barButtonEditDatasource"));
+            Assert.Equal(new[] { "code", "name" }, firstColumns());
+            Assert.Equal(DiagramShapeEx.DataSourceLists, Ui.Get<RepositoryItemComboBox>(form, "repositoryItemComboBox1").Items.Cast<DataSourceItem>());
+
+            foreach (var table in DiagramShapeEx.DataSourceLists.ToArray()) {
+                Edit("barEditItemDatasource").EditValue = table;
+                Click("barButtonItemAutoBuild");
+            }
+            var path = Path.Combine(Path.GetTempPath(), "two-tables.tdi");
+            designer.DocumentSource = path;
+            Click("barButtonSave");
+            Dispose();
+            using (var reopened = new MainForm(path)) {
+                var copy = Ui.Get<XPLabelDesigner>(reopened, "SelectedDiagram");
+                Assert.Equal(new[] { "P001", "Apple" }, copy.Items.Cast<DiagramShapeEx>().Select(shape => shape.GetContent(0)).ToArray());
+            }
+            File.Delete(path);
+        }
     }
 }

@@ -116,6 +116,8 @@ namespace BrilaRia.Tests
             var folder = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "svg-shapes", "Arrows");
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "Right.svg"), "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"10\" height=\"10\"><path d=\"M0 0 L10 5 L0 10 Z\"/></svg>");
+            // A file directly in svg-shapes does not stop the others from being listed.
+            File.Copy(Path.Combine(folder, "Right.svg"), Path.Combine(Path.GetDirectoryName(folder), "Top.svg"));
             try {
                 using (var started = MainFormTests.Start()) {
                     MainFormTests.NewLabel(started);

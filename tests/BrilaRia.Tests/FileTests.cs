@@ -74,8 +74,14 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J8_SaveAllWritesEveryTab()
+        public void J8_SaveDropsDownItsMenuAndSaveAllWritesEveryTab()
         {
+            var views = Ui.Get<System.Collections.Generic.List<Control>>(Ui.Get<BarItem>(form, "barButtonSaveFile"), "Views");
+            Ui.Call(views[0], "OnClick", EventArgs.Empty);
+            var menu = Ui.Get<ContextMenuStrip>(Ui.Get<PopupMenu>(form, "popupMenuSaveFile"), "strip");
+            Assert.True(menu.Visible);
+            menu.Close();
+
             var paths = new[] { "a.tdi", "b.tdi" }.Select(name => Path.Combine(folder, name)).ToArray();
             foreach (var path in paths)
                 Design().DocumentSource = path;

@@ -139,14 +139,14 @@ namespace DevExpress.XtraBars
         public bool ActAsDropDown { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }
 
-        /// <summary>With a drop-down menu: one button opening it (ActAsDropDown or plain style), or a
-        /// split button (DropDown styles) whose arrow opens it.</summary>
+        /// <summary>The drop-down menu is used only by the DropDown styles: one button opening it
+        /// (ActAsDropDown), or a split button whose arrow opens it. Other styles are plain buttons.</summary>
         internal override Control CreateView()
         {
-            var menu = DropDownControl;
+            var menu = ButtonStyle == BarButtonStyle.DropDown || ButtonStyle == BarButtonStyle.CheckDropDown ? DropDownControl : null;
             if (menu == null) return base.CreateView();
             ButtonBase b = null;
-            bool split = !ActAsDropDown && (ButtonStyle == BarButtonStyle.DropDown || ButtonStyle == BarButtonStyle.CheckDropDown);
+            bool split = !ActAsDropDown;
             b = MakeButton(() => { if (split) UserClick(); else menu.ShowMenu(b); });
             if (!split) return b;
             var p = new Panel { Size = new Size(b.Width + 16, b.Height) };
