@@ -628,10 +628,10 @@ namespace BrilaRia {
             this.diagramCommandRedoBarButtonItem1.ItemShortcut = new DevExpress.XtraBars.BarShortcut((global::System.Windows.Forms.Keys)((global::System.Windows.Forms.Keys.Control | global::System.Windows.Forms.Keys.R)));
             this.diagramCommandRedoBarButtonItem1.Name = "diagramCommandRedoBarButtonItem1";
             this.diagramCommandRedoBarButtonItem1.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeViewAndFontItems();
+            this.InitializeToolAndAlignItems();
+            this.InitializeDataSourceItemsAndPages();
+            this.InitializeFileItemsAndFormLayout();
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -1,379 +1,113 @@
-using DevExpress.Utils;
-using DevExpress.Utils.Svg;
-using DevExpress.XtraBars;
+using DevExpress.DataAccess.Sql;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraDiagram;
-using BrilaRia.Properties;
-using System.ComponentModel;
-using System.Drawing;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 
 namespace BrilaRia
 {
-	public partial class MainForm : RibbonForm
-	{
-		/// <summary>
-		/// Image keys like "barItem15" don't match field names, so renaming a field leaves them
-		/// unchanged.
-		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void InitializeComponentPart3()
-		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
-			diagramCommandForegroundColorBarSplitButtonItem1.Color = Color.Empty;
-			diagramCommandForegroundColorBarSplitButtonItem1.Enabled = false;
-			diagramCommandForegroundColorBarSplitButtonItem1.Id = 110;
-			diagramCommandForegroundColorBarSplitButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandForegroundColorBarSplitButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barItem15.ImageOptions.Image");
-			diagramCommandForegroundColorBarSplitButtonItem1.ImageOptions.LargeImage = (Image)resources.GetObject("barItem15.ImageOptions.LargeImage");
-			diagramCommandForegroundColorBarSplitButtonItem1.Name = "diagramCommandForegroundColorBarSplitButtonItem1";
-			diagramCommandForegroundColorBarSplitButtonItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			diagramCommandStrokeColorBarSplitButtonItem1.ButtonStyle = BarButtonStyle.DropDown;
-			resources.ApplyResources(diagramCommandStrokeColorBarSplitButtonItem1, "diagramCommandStrokeColorBarSplitButtonItem1");
-			diagramCommandStrokeColorBarSplitButtonItem1.Color = Color.Empty;
-			diagramCommandStrokeColorBarSplitButtonItem1.Enabled = false;
-			diagramCommandStrokeColorBarSplitButtonItem1.Id = 126;
-			diagramCommandStrokeColorBarSplitButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandStrokeColorBarSplitButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barItem18.ImageOptions.Image");
-			diagramCommandStrokeColorBarSplitButtonItem1.ImageOptions.LargeImage = (Image)resources.GetObject("barItem18.ImageOptions.LargeImage");
-			diagramCommandStrokeColorBarSplitButtonItem1.Name = "diagramCommandStrokeColorBarSplitButtonItem1";
-			diagramCommandStrokeColorBarSplitButtonItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			diagramCommandBackgroundColorBarSplitButtonItem1.ButtonStyle = BarButtonStyle.DropDown;
-			resources.ApplyResources(diagramCommandBackgroundColorBarSplitButtonItem1, "diagramCommandBackgroundColorBarSplitButtonItem1");
-			diagramCommandBackgroundColorBarSplitButtonItem1.Color = Color.Empty;
-			diagramCommandBackgroundColorBarSplitButtonItem1.Enabled = false;
-			diagramCommandBackgroundColorBarSplitButtonItem1.Id = 125;
-			diagramCommandBackgroundColorBarSplitButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandBackgroundColorBarSplitButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barItem20.ImageOptions.Image");
-			diagramCommandBackgroundColorBarSplitButtonItem1.ImageOptions.LargeImage = (Image)resources.GetObject("barItem20.ImageOptions.LargeImage");
-			diagramCommandBackgroundColorBarSplitButtonItem1.Name = "diagramCommandBackgroundColorBarSplitButtonItem1";
-			diagramCommandBackgroundColorBarSplitButtonItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			barButtonGroup7.Id = 97;
-			barButtonGroup7.ItemLinks.Add(diagramCommandSetVerticalAlignment_TopBarCheckItem1);
-			barButtonGroup7.ItemLinks.Add(diagramCommandSetVerticalAlignment_CenterBarCheckItem1);
-			barButtonGroup7.ItemLinks.Add(diagramCommandSetVerticalAlignment_BottomBarCheckItem1);
-			barButtonGroup7.Name = "barButtonGroup7";
-			barButtonGroup7.Tag = "ALIGNMENT";
-			resources.ApplyResources(diagramCommandSetVerticalAlignment_TopBarCheckItem1, "diagramCommandSetVerticalAlignment_TopBarCheckItem1");
-			diagramCommandSetVerticalAlignment_TopBarCheckItem1.Enabled = false;
-			diagramCommandSetVerticalAlignment_TopBarCheckItem1.Id = 111;
-			diagramCommandSetVerticalAlignment_TopBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSetVerticalAlignment_TopBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem1.ImageOptions.Image");
-			diagramCommandSetVerticalAlignment_TopBarCheckItem1.Name = "diagramCommandSetVerticalAlignment_TopBarCheckItem1";
-			diagramCommandSetVerticalAlignment_TopBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			resources.ApplyResources(diagramCommandSetVerticalAlignment_CenterBarCheckItem1, "diagramCommandSetVerticalAlignment_CenterBarCheckItem1");
-			diagramCommandSetVerticalAlignment_CenterBarCheckItem1.Enabled = false;
-			diagramCommandSetVerticalAlignment_CenterBarCheckItem1.Id = 112;
-			diagramCommandSetVerticalAlignment_CenterBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSetVerticalAlignment_CenterBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem4.ImageOptions.Image");
-			diagramCommandSetVerticalAlignment_CenterBarCheckItem1.Name = "diagramCommandSetVerticalAlignment_CenterBarCheckItem1";
-			diagramCommandSetVerticalAlignment_CenterBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			resources.ApplyResources(diagramCommandSetVerticalAlignment_BottomBarCheckItem1, "diagramCommandSetVerticalAlignment_BottomBarCheckItem1");
-			diagramCommandSetVerticalAlignment_BottomBarCheckItem1.Enabled = false;
-			diagramCommandSetVerticalAlignment_BottomBarCheckItem1.Id = 113;
-			diagramCommandSetVerticalAlignment_BottomBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSetVerticalAlignment_BottomBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem7.ImageOptions.Image");
-			diagramCommandSetVerticalAlignment_BottomBarCheckItem1.Name = "diagramCommandSetVerticalAlignment_BottomBarCheckItem1";
-			diagramCommandSetVerticalAlignment_BottomBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			barButtonGroup8.Id = 98;
-			barButtonGroup8.ItemLinks.Add(diagramCommandSetHorizontalAlignment_LeftBarCheckItem1);
-			barButtonGroup8.ItemLinks.Add(diagramCommandSetHorizontalAlignment_CenterBarCheckItem1);
-			barButtonGroup8.ItemLinks.Add(diagramCommandSetHorizontalAlignment_RightBarCheckItem1);
-			barButtonGroup8.Name = "barButtonGroup8";
-			barButtonGroup8.Tag = "ALIGNMENT";
-			resources.ApplyResources(diagramCommandSetHorizontalAlignment_LeftBarCheckItem1, "diagramCommandSetHorizontalAlignment_LeftBarCheckItem1");
-			diagramCommandSetHorizontalAlignment_LeftBarCheckItem1.Enabled = false;
-			diagramCommandSetHorizontalAlignment_LeftBarCheckItem1.Id = 114;
-			diagramCommandSetHorizontalAlignment_LeftBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSetHorizontalAlignment_LeftBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem9.ImageOptions.Image");
-			diagramCommandSetHorizontalAlignment_LeftBarCheckItem1.Name = "diagramCommandSetHorizontalAlignment_LeftBarCheckItem1";
-			diagramCommandSetHorizontalAlignment_LeftBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			resources.ApplyResources(diagramCommandSetHorizontalAlignment_CenterBarCheckItem1, "diagramCommandSetHorizontalAlignment_CenterBarCheckItem1");
-			diagramCommandSetHorizontalAlignment_CenterBarCheckItem1.Enabled = false;
-			diagramCommandSetHorizontalAlignment_CenterBarCheckItem1.Id = 115;
-			diagramCommandSetHorizontalAlignment_CenterBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSetHorizontalAlignment_CenterBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem12.ImageOptions.Image");
-			diagramCommandSetHorizontalAlignment_CenterBarCheckItem1.Name = "diagramCommandSetHorizontalAlignment_CenterBarCheckItem1";
-			diagramCommandSetHorizontalAlignment_CenterBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			resources.ApplyResources(diagramCommandSetHorizontalAlignment_RightBarCheckItem1, "diagramCommandSetHorizontalAlignment_RightBarCheckItem1");
-			diagramCommandSetHorizontalAlignment_RightBarCheckItem1.Enabled = false;
-			diagramCommandSetHorizontalAlignment_RightBarCheckItem1.Id = 116;
-			diagramCommandSetHorizontalAlignment_RightBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSetHorizontalAlignment_RightBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem15.ImageOptions.Image");
-			diagramCommandSetHorizontalAlignment_RightBarCheckItem1.Name = "diagramCommandSetHorizontalAlignment_RightBarCheckItem1";
-			diagramCommandSetHorizontalAlignment_RightBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithoutText;
-			resources.ApplyResources(diagramCommandSelectTool_PointerToolBarCheckItem1, "diagramCommandSelectTool_PointerToolBarCheckItem1");
-			diagramCommandSelectTool_PointerToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_PointerToolBarCheckItem1.Id = 117;
-			diagramCommandSelectTool_PointerToolBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSelectTool_PointerToolBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem17.ImageOptions.Image");
-			diagramCommandSelectTool_PointerToolBarCheckItem1.Name = "diagramCommandSelectTool_PointerToolBarCheckItem1";
-			diagramCommandSelectTool_PointerToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(diagramCommandSelectTool_LineToolBarCheckItem1, "diagramCommandSelectTool_LineToolBarCheckItem1");
-			diagramCommandSelectTool_LineToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_LineToolBarCheckItem1.Id = 118;
-			diagramCommandSelectTool_LineToolBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSelectTool_LineToolBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem19.ImageOptions.Image");
-			diagramCommandSelectTool_LineToolBarCheckItem1.ImageOptions.LargeImage = (Image)resources.GetObject("barCheckItem19.ImageOptions.LargeImage");
-			diagramCommandSelectTool_LineToolBarCheckItem1.Name = "diagramCommandSelectTool_LineToolBarCheckItem1";
-			diagramCommandSelectTool_LineToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			diagramCommandToolsContainerCheckDropDownItem1.ButtonStyle = BarButtonStyle.CheckDropDown;
-			resources.ApplyResources(diagramCommandToolsContainerCheckDropDownItem1, "diagramCommandToolsContainerCheckDropDownItem1");
-			diagramCommandToolsContainerCheckDropDownItem1.DropDownControl = popupMenu3;
-			diagramCommandToolsContainerCheckDropDownItem1.Enabled = false;
-			diagramCommandToolsContainerCheckDropDownItem1.Id = 119;
-			diagramCommandToolsContainerCheckDropDownItem1.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			diagramCommandToolsContainerCheckDropDownItem1.Name = "diagramCommandToolsContainerCheckDropDownItem1";
-			diagramCommandToolsContainerCheckDropDownItem1.RememberLastCommand = true;
-			diagramCommandToolsContainerCheckDropDownItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			popupMenu3.ItemLinks.Add(diagramCommandSelectTool_RectangleToolBarCheckItem1);
-			popupMenu3.ItemLinks.Add(diagramCommandSelectTool_EllipseToolBarCheckItem1);
-			popupMenu3.ItemLinks.Add(diagramCommandSelectTool_RightTriangleToolBarCheckItem1);
-			popupMenu3.ItemLinks.Add(diagramCommandSelectTool_HexagonToolBarCheckItem1);
-			popupMenu3.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			popupMenu3.Name = "popupMenu3";
-			popupMenu3.Ribbon = ribbonControl1;
-			resources.ApplyResources(diagramCommandSelectTool_RectangleToolBarCheckItem1, "diagramCommandSelectTool_RectangleToolBarCheckItem1");
-			diagramCommandSelectTool_RectangleToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_RectangleToolBarCheckItem1.Id = 120;
-			diagramCommandSelectTool_RectangleToolBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSelectTool_RectangleToolBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem21.ImageOptions.Image");
-			diagramCommandSelectTool_RectangleToolBarCheckItem1.Name = "diagramCommandSelectTool_RectangleToolBarCheckItem1";
-			diagramCommandSelectTool_RectangleToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(diagramCommandSelectTool_EllipseToolBarCheckItem1, "diagramCommandSelectTool_EllipseToolBarCheckItem1");
-			diagramCommandSelectTool_EllipseToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_EllipseToolBarCheckItem1.Id = 121;
-			diagramCommandSelectTool_EllipseToolBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSelectTool_EllipseToolBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem23.ImageOptions.Image");
-			diagramCommandSelectTool_EllipseToolBarCheckItem1.Name = "diagramCommandSelectTool_EllipseToolBarCheckItem1";
-			diagramCommandSelectTool_EllipseToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(diagramCommandSelectTool_RightTriangleToolBarCheckItem1, "diagramCommandSelectTool_RightTriangleToolBarCheckItem1");
-			diagramCommandSelectTool_RightTriangleToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_RightTriangleToolBarCheckItem1.Id = 122;
-			diagramCommandSelectTool_RightTriangleToolBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSelectTool_RightTriangleToolBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem25.ImageOptions.Image");
-			diagramCommandSelectTool_RightTriangleToolBarCheckItem1.Name = "diagramCommandSelectTool_RightTriangleToolBarCheckItem1";
-			diagramCommandSelectTool_RightTriangleToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(diagramCommandSelectTool_HexagonToolBarCheckItem1, "diagramCommandSelectTool_HexagonToolBarCheckItem1");
-			diagramCommandSelectTool_HexagonToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_HexagonToolBarCheckItem1.Id = 123;
-			diagramCommandSelectTool_HexagonToolBarCheckItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSelectTool_HexagonToolBarCheckItem1.ImageOptions.Image = (Image)resources.GetObject("barCheckItem27.ImageOptions.Image");
-			diagramCommandSelectTool_HexagonToolBarCheckItem1.Name = "diagramCommandSelectTool_HexagonToolBarCheckItem1";
-			diagramCommandSelectTool_HexagonToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			diagramCommandToolsContainerCheckDropDownItem2.ButtonStyle = BarButtonStyle.CheckDropDown;
-			resources.ApplyResources(diagramCommandToolsContainerCheckDropDownItem2, "diagramCommandToolsContainerCheckDropDownItem2");
-			diagramCommandToolsContainerCheckDropDownItem2.DropDownControl = popupMenuTextShape;
-			diagramCommandToolsContainerCheckDropDownItem2.Enabled = false;
-			diagramCommandToolsContainerCheckDropDownItem2.Id = 137;
-			diagramCommandToolsContainerCheckDropDownItem2.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			diagramCommandToolsContainerCheckDropDownItem2.Name = "diagramCommandToolsContainerCheckDropDownItem2";
-			diagramCommandToolsContainerCheckDropDownItem2.RememberLastCommand = true;
-			diagramCommandToolsContainerCheckDropDownItem2.RibbonStyle = RibbonItemStyles.SmallWithText;
-			popupMenuTextShape.ItemLinks.Add(diagramCommandSelectTool_TextToolBarCheckItem2);
-			popupMenuTextShape.ItemLinks.Add(diagramCommandSelectTool_TextToolBarCheckItem1);
-			popupMenuTextShape.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			popupMenuTextShape.Name = "popupMenuTextShape";
-			popupMenuTextShape.Ribbon = ribbonControl1;
-			resources.ApplyResources(diagramCommandSelectTool_TextToolBarCheckItem1, "diagramCommandSelectTool_TextToolBarCheckItem1");
-			diagramCommandSelectTool_TextToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_TextToolBarCheckItem1.Id = 135;
-			diagramCommandSelectTool_TextToolBarCheckItem1.ImageOptions.SvgImage = (SvgImage)resources.GetObject("diagramCommandSelectTool_TextToolBarCheckItem1.ImageOptions.SvgImage");
-			diagramCommandSelectTool_TextToolBarCheckItem1.Name = "diagramCommandSelectTool_TextToolBarCheckItem1";
-			diagramCommandSelectTool_TextToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(diagramCommandSelectTool_TextToolBarCheckItem2, "diagramCommandSelectTool_TextToolBarCheckItem2");
-			diagramCommandSelectTool_TextToolBarCheckItem2.Enabled = false;
-			diagramCommandSelectTool_TextToolBarCheckItem2.Id = 206;
-			diagramCommandSelectTool_TextToolBarCheckItem2.ImageOptions.SvgImage = (SvgImage)resources.GetObject("diagramCommandSelectTool_TextToolBarCheckItem2.ImageOptions.SvgImage");
-			diagramCommandSelectTool_TextToolBarCheckItem2.Name = "diagramCommandSelectTool_TextToolBarCheckItem2";
-			diagramCommandSelectTool_TextToolBarCheckItem2.RibbonStyle = RibbonItemStyles.Large;
-			diagramCommandBringToFrontBarSplitButtonItem1.ButtonStyle = BarButtonStyle.DropDown;
-			resources.ApplyResources(diagramCommandBringToFrontBarSplitButtonItem1, "diagramCommandBringToFrontBarSplitButtonItem1");
-			diagramCommandBringToFrontBarSplitButtonItem1.DropDownControl = popupMenu4;
-			diagramCommandBringToFrontBarSplitButtonItem1.Enabled = false;
-			diagramCommandBringToFrontBarSplitButtonItem1.Id = 127;
-			diagramCommandBringToFrontBarSplitButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandBringToFrontBarSplitButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barSplitButtonItem1.ImageOptions.Image");
-			diagramCommandBringToFrontBarSplitButtonItem1.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			diagramCommandBringToFrontBarSplitButtonItem1.Name = "diagramCommandBringToFrontBarSplitButtonItem1";
-			diagramCommandBringToFrontBarSplitButtonItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			popupMenu4.ItemLinks.Add(diagramCommandBringForwardBarButtonItem1);
-			popupMenu4.ItemLinks.Add(diagramCommandBringToFrontBarButtonItem1);
-			popupMenu4.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			popupMenu4.Name = "popupMenu4";
-			popupMenu4.Ribbon = ribbonControl1;
-			resources.ApplyResources(diagramCommandBringForwardBarButtonItem1, "diagramCommandBringForwardBarButtonItem1");
-			diagramCommandBringForwardBarButtonItem1.Enabled = false;
-			diagramCommandBringForwardBarButtonItem1.Id = 129;
-			diagramCommandBringForwardBarButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandBringForwardBarButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barButtonItem5.ImageOptions.Image");
-			diagramCommandBringForwardBarButtonItem1.Name = "diagramCommandBringForwardBarButtonItem1";
-			resources.ApplyResources(diagramCommandBringToFrontBarButtonItem1, "diagramCommandBringToFrontBarButtonItem1");
-			diagramCommandBringToFrontBarButtonItem1.Enabled = false;
-			diagramCommandBringToFrontBarButtonItem1.Id = 130;
-			diagramCommandBringToFrontBarButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandBringToFrontBarButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barButtonItem7.ImageOptions.Image");
-			diagramCommandBringToFrontBarButtonItem1.Name = "diagramCommandBringToFrontBarButtonItem1";
-			diagramCommandSendToBackBarSplitButtonItem1.ButtonStyle = BarButtonStyle.DropDown;
-			resources.ApplyResources(diagramCommandSendToBackBarSplitButtonItem1, "diagramCommandSendToBackBarSplitButtonItem1");
-			diagramCommandSendToBackBarSplitButtonItem1.DropDownControl = popupMenu5;
-			diagramCommandSendToBackBarSplitButtonItem1.Enabled = false;
-			diagramCommandSendToBackBarSplitButtonItem1.Id = 128;
-			diagramCommandSendToBackBarSplitButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSendToBackBarSplitButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barSplitButtonItem3.ImageOptions.Image");
-			diagramCommandSendToBackBarSplitButtonItem1.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			diagramCommandSendToBackBarSplitButtonItem1.Name = "diagramCommandSendToBackBarSplitButtonItem1";
-			diagramCommandSendToBackBarSplitButtonItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			popupMenu5.ItemLinks.Add(diagramCommandSendBackwardBarButtonItem1);
-			popupMenu5.ItemLinks.Add(diagramCommandSendToBackBarButtonItem1);
-			popupMenu5.MenuDrawMode = MenuDrawMode.LargeImagesText;
-			popupMenu5.Name = "popupMenu5";
-			popupMenu5.Ribbon = ribbonControl1;
-			resources.ApplyResources(diagramCommandSendBackwardBarButtonItem1, "diagramCommandSendBackwardBarButtonItem1");
-			diagramCommandSendBackwardBarButtonItem1.Enabled = false;
-			diagramCommandSendBackwardBarButtonItem1.Id = 131;
-			diagramCommandSendBackwardBarButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSendBackwardBarButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barButtonItem9.ImageOptions.Image");
-			diagramCommandSendBackwardBarButtonItem1.Name = "diagramCommandSendBackwardBarButtonItem1";
-			resources.ApplyResources(diagramCommandSendToBackBarButtonItem1, "diagramCommandSendToBackBarButtonItem1");
-			diagramCommandSendToBackBarButtonItem1.Enabled = false;
-			diagramCommandSendToBackBarButtonItem1.Id = 132;
-			diagramCommandSendToBackBarButtonItem1.ImageOptions.AllowGlyphSkinning = DefaultBoolean.False;
-			diagramCommandSendToBackBarButtonItem1.ImageOptions.Image = (Image)resources.GetObject("barButtonItem12.ImageOptions.Image");
-			diagramCommandSendToBackBarButtonItem1.Name = "diagramCommandSendToBackBarButtonItem1";
-			resources.ApplyResources(diagramCommandSelectTool_BarcodeToolBarCheckItem1, "diagramCommandSelectTool_BarcodeToolBarCheckItem1");
-			diagramCommandSelectTool_BarcodeToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_BarcodeToolBarCheckItem1.Id = 133;
-			diagramCommandSelectTool_BarcodeToolBarCheckItem1.ImageOptions.SvgImage = (SvgImage)resources.GetObject("diagramCommandSelectTool_BarcodeToolBarCheckItem1.ImageOptions.SvgImage");
-			diagramCommandSelectTool_BarcodeToolBarCheckItem1.Name = "diagramCommandSelectTool_BarcodeToolBarCheckItem1";
-			diagramCommandSelectTool_BarcodeToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(diagramCommandSelectTool_ImageToolBarItem1, "diagramCommandSelectTool_ImageToolBarItem1");
-			diagramCommandSelectTool_ImageToolBarItem1.Enabled = false;
-			diagramCommandSelectTool_ImageToolBarItem1.Id = 134;
-			diagramCommandSelectTool_ImageToolBarItem1.ImageOptions.SvgImage = (SvgImage)resources.GetObject("diagramCommandSelectTool_ImageToolBarItem1.ImageOptions.SvgImage");
-			diagramCommandSelectTool_ImageToolBarItem1.Name = "diagramCommandSelectTool_ImageToolBarItem1";
-			diagramCommandSelectTool_ImageToolBarItem1.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(diagramCommandSelectTool_QrcodeToolBarCheckItem1, "diagramCommandSelectTool_QrcodeToolBarCheckItem1");
-			diagramCommandSelectTool_QrcodeToolBarCheckItem1.Enabled = false;
-			diagramCommandSelectTool_QrcodeToolBarCheckItem1.Id = 136;
-			diagramCommandSelectTool_QrcodeToolBarCheckItem1.ImageOptions.SvgImage = Resources.qrcode;
-			diagramCommandSelectTool_QrcodeToolBarCheckItem1.Name = "diagramCommandSelectTool_QrcodeToolBarCheckItem1";
-			diagramCommandSelectTool_QrcodeToolBarCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(barButtonAddDatabase, "barButtonAddDatabase");
-			barButtonAddDatabase.Id = 147;
-			barButtonAddDatabase.ImageOptions.Image = (Image)resources.GetObject("barButtonAddDatabase.ImageOptions.Image");
-			barButtonAddDatabase.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonAddDatabase.ImageOptions.LargeImage");
-			barButtonAddDatabase.ItemShortcut = new BarShortcut(Keys.D | Keys.Control);
-			barButtonAddDatabase.Name = "barButtonAddDatabase";
-			barButtonAddDatabase.RibbonStyle = RibbonItemStyles.SmallWithText | RibbonItemStyles.SmallWithoutText;
-			resources.ApplyResources(barButtonItem7, "barButtonItem7");
-			barButtonItem7.Id = 149;
-			barButtonItem7.Name = "barButtonItem7";
-			resources.ApplyResources(barButtonItem8, "barButtonItem8");
-			barButtonItem8.Id = 150;
-			barButtonItem8.Name = "barButtonItem8";
-			resources.ApplyResources(barButtonItem9, "barButtonItem9");
-			barButtonItem9.Id = 151;
-			barButtonItem9.Name = "barButtonItem9";
-			resources.ApplyResources(barButtonItem10, "barButtonItem10");
-			barButtonItem10.Id = 152;
-			barButtonItem10.Name = "barButtonItem10";
-			resources.ApplyResources(barButtonItem11, "barButtonItem11");
-			barButtonItem11.Enabled = false;
-			barButtonItem11.Id = 153;
-			barButtonItem11.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barButtonItem11.ImageOptions.SvgImage");
-			barButtonItem11.Name = "barButtonItem11";
-			barButtonItem11.RibbonStyle = RibbonItemStyles.SmallWithText;
-			resources.ApplyResources(barButtonItemAlignToLeft, "barButtonItemAlignToLeft");
-			barButtonItemAlignToLeft.Enabled = false;
-			barButtonItemAlignToLeft.Id = 157;
-			barButtonItemAlignToLeft.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToLeft.ImageOptions.Image");
-			barButtonItemAlignToLeft.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToLeft.ImageOptions.LargeImage");
-			barButtonItemAlignToLeft.Name = "barButtonItemAlignToLeft";
-			barButtonItemAlignToLeft.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToRight, "barButtonItemAlignToRight");
-			barButtonItemAlignToRight.Enabled = false;
-			barButtonItemAlignToRight.Id = 158;
-			barButtonItemAlignToRight.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToRight.ImageOptions.Image");
-			barButtonItemAlignToRight.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToRight.ImageOptions.LargeImage");
-			barButtonItemAlignToRight.Name = "barButtonItemAlignToRight";
-			barButtonItemAlignToRight.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItem15, "barButtonItem15");
-			barButtonItem15.Id = 159;
-			barButtonItem15.Name = "barButtonItem15";
-			resources.ApplyResources(barButtonItemAlignToTop, "barButtonItemAlignToTop");
-			barButtonItemAlignToTop.Enabled = false;
-			barButtonItemAlignToTop.Id = 161;
-			barButtonItemAlignToTop.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToTop.ImageOptions.Image");
-			barButtonItemAlignToTop.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToTop.ImageOptions.LargeImage");
-			barButtonItemAlignToTop.Name = "barButtonItemAlignToTop";
-			barButtonItemAlignToTop.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToBottom, "barButtonItemAlignToBottom");
-			barButtonItemAlignToBottom.Enabled = false;
-			barButtonItemAlignToBottom.Id = 162;
-			barButtonItemAlignToBottom.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToBottom.ImageOptions.Image");
-			barButtonItemAlignToBottom.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToBottom.ImageOptions.LargeImage");
-			barButtonItemAlignToBottom.Name = "barButtonItemAlignToBottom";
-			barButtonItemAlignToBottom.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToHCenter, "barButtonItemAlignToHCenter");
-			barButtonItemAlignToHCenter.Enabled = false;
-			barButtonItemAlignToHCenter.Id = 163;
-			barButtonItemAlignToHCenter.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToHCenter.ImageOptions.Image");
-			barButtonItemAlignToHCenter.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToHCenter.ImageOptions.LargeImage");
-			barButtonItemAlignToHCenter.Name = "barButtonItemAlignToHCenter";
-			barButtonItemAlignToHCenter.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToVCenter, "barButtonItemAlignToVCenter");
-			barButtonItemAlignToVCenter.Enabled = false;
-			barButtonItemAlignToVCenter.Id = 164;
-			barButtonItemAlignToVCenter.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToVCenter.ImageOptions.Image");
-			barButtonItemAlignToVCenter.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToVCenter.ImageOptions.LargeImage");
-			barButtonItemAlignToVCenter.Name = "barButtonItemAlignToVCenter";
-			barButtonItemAlignToVCenter.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToLVCenter, "barButtonItemAlignToLVCenter");
-			barButtonItemAlignToLVCenter.Enabled = false;
-			barButtonItemAlignToLVCenter.Id = 165;
-			barButtonItemAlignToLVCenter.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToLVCenter.ImageOptions.Image");
-			barButtonItemAlignToLVCenter.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToLVCenter.ImageOptions.LargeImage");
-			barButtonItemAlignToLVCenter.Name = "barButtonItemAlignToLVCenter";
-			barButtonItemAlignToLVCenter.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToLHCenter, "barButtonItemAlignToLHCenter");
-			barButtonItemAlignToLHCenter.Enabled = false;
-			barButtonItemAlignToLHCenter.Id = 166;
-			barButtonItemAlignToLHCenter.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToLHCenter.ImageOptions.Image");
-			barButtonItemAlignToLHCenter.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToLHCenter.ImageOptions.LargeImage");
-			barButtonItemAlignToLHCenter.Name = "barButtonItemAlignToLHCenter";
-			barButtonItemAlignToLHCenter.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToHSpace, "barButtonItemAlignToHSpace");
-			barButtonItemAlignToHSpace.Enabled = false;
-			barButtonItemAlignToHSpace.Id = 167;
-			barButtonItemAlignToHSpace.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToHSpace.ImageOptions.Image");
-			barButtonItemAlignToHSpace.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToHSpace.ImageOptions.LargeImage");
-			barButtonItemAlignToHSpace.Name = "barButtonItemAlignToHSpace";
-			barButtonItemAlignToHSpace.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonItemAlignToVSpace, "barButtonItemAlignToVSpace");
-			barButtonItemAlignToVSpace.Enabled = false;
-			barButtonItemAlignToVSpace.Id = 168;
-			barButtonItemAlignToVSpace.ImageOptions.Image = (Image)resources.GetObject("barButtonItemAlignToVSpace.ImageOptions.Image");
-			barButtonItemAlignToVSpace.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonItemAlignToVSpace.ImageOptions.LargeImage");
-			barButtonItemAlignToVSpace.Name = "barButtonItemAlignToVSpace";
-			barButtonItemAlignToVSpace.RibbonStyle = RibbonItemStyles.Large;
-			resources.ApplyResources(barButtonAddExcel, "barButtonAddExcel");
-			barButtonAddExcel.Id = 169;
-			barButtonAddExcel.ImageOptions.Image = (Image)resources.GetObject("barButtonAddExcel.ImageOptions.Image");
-			barButtonAddExcel.ImageOptions.LargeImage = (Image)resources.GetObject("barButtonAddExcel.ImageOptions.LargeImage");
-			barButtonAddExcel.Name = "barButtonAddExcel";
-			barButtonAddExcel.RibbonStyle = RibbonItemStyles.SmallWithText | RibbonItemStyles.SmallWithoutText;
-			resources.ApplyResources(barButtonItem25, "barButtonItem25");
-			barButtonItem25.Id = 170;
-			barButtonItem25.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barButtonItem25.ImageOptions.SvgImage");
-			barButtonItem25.Name = "barButtonItem25";
-			resources.ApplyResources(barButtonItem26, "barButtonItem26");
-			barButtonItem26.Id = 171;
-			barButtonItem26.ImageOptions.SvgImage = (SvgImage)resources.GetObject("barButtonItem26.ImageOptions.SvgImage");
-			barButtonItem26.Name = "barButtonItem26";
-			resources.ApplyResources(barButtonItem27, "barButtonItem27");
-			barButtonItem27.Id = 172;
-		}
-	}
+    public partial class MainForm : RibbonForm
+    {
+        XPLabelDesigner selectedDiagram;
+        int documentCount;
+
+        public MainForm(string fileName)
+        {
+            InitializeComponent();
+            RegisterSvgShapes();
+            if (fileName != null)
+                OpenDocumentFile(fileName);
+        }
+
+        /// <summary>
+        /// The active tab's label; the ribbon's diagram commands act on it.
+        /// </summary>
+        XPLabelDesigner SelectedDiagram
+        {
+            get { return selectedDiagram; }
+            set
+            {
+                selectedDiagram = value;
+                diagramBarController1.Control = value;
+            }
+        }
+
+        private void repositoryItemPopupContainerEdit1_Popup(object sender, EventArgs e)
+        {
+            var item = barEditItemDatasource.EditValue as DataSourceItem;
+            gridControl1.DataSource = item?.DataTable;
+            // The rows of the current record range start selected.
+            gridView1.ClearSelection();
+            item?.RecordRange.ForEach(gridView1.SelectRow);
+        }
+
+        private void repositoryItemPopupContainerEdit1_QueryResultValue(object sender, DevExpress.XtraEditors.Controls.QueryResultValueEventArgs e)
+        {
+            e.Value = gridView1.GetSelectedRows();
+        }
+
+        private void repositoryItemPopupContainerEdit1_QueryDisplayText(object sender, DevExpress.XtraEditors.Controls.QueryDisplayTextEventArgs e)
+        {
+            // Rows are shown numbered from 1.
+            e.DisplayText = e.EditValue is int[] rows ? string.Join(",", rows.Select(row => row + 1)) : "";
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void LoadDataSourceItem(DataSourceItem item)
+        {
+            AddDataSourceItem(item);
+        }
+    }
+
+    [Serializable]
+    public class DataSourceItem
+    {
+        /// <summary>
+        /// Not serialized, so it is null after deserialization until reloaded.
+        /// </summary>
+        [NonSerialized]
+        public DataTable DataTable;
+        public string SourceContext;
+        public string TableName;
+        public DataBaseType Type;
+        public string Schema;
+        public int RepeatRecords;
+
+        public List<int> RecordRange;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DataSourceItem()
+        {
+            this.RepeatRecords = 1;
+            this.RecordRange = new List<int>();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DataTable GetDataTable()
+        {
+            // An empty range means all records; the stored table itself is returned, not a copy.
+            if (RecordRange.Count==0)
+            {
+                return DataTable;
+            }
+            else
+            {
+                var dtNew = DataTable.Clone();
+                // Indices are zero-based positions in the view's sort and filter order; out of
+                // range throws, and duplicates import the row twice.
+                var table = DataTable.DefaultView.ToTable();
+                RecordRange.ForEach(I => {
+                    dtNew.ImportRow(table.Rows[I]);
+                });
+                return dtNew;
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string ToString()
+        {
+            return TableName;
+        }
+      
+    }
 }

@@ -11,7 +11,7 @@ namespace BrilaRia
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeFileItemsAndFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.diagramBarController1.BarItems.Add(this.diagramCommandToggleFontStrikethroughBarCheckItem1);

@@ -7,7 +7,7 @@ namespace BrilaRia {
     using DevExpress.XtraGrid.Columns;
 
     partial class MainForm {
-        private void InitializeComponentPart4() {
+        private void InitializeDataSourceItemsAndPages() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.barButtonItem27.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("barButtonItem27.ImageOptions.SvgImage")));
             this.barButtonItem27.Name = "barButtonItem27";
