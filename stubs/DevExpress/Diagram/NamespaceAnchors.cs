@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress WinForms library, which can't be had here: nothing of these
 // namespaces is used; this keeps the namespaces that the label designer's files name in using
 // directives (BarcodeTool.cs, QrcodeTool.cs, QrcodeShape.cs, CustomDiagramCommands.cs,
-// barButtonItemEvents.cs).
+// DesignerCommands.cs).
 namespace DevExpress.Diagram.Core.Layout.Native { internal static class NamespaceAnchor { } }
 namespace DevExpress.Diagram.Core.LayoutBase { internal static class NamespaceAnchor { } }
 namespace DevExpress.Diagram.Core.Routing.Native { internal static class NamespaceAnchor { } }
