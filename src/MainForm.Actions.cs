@@ -14,11 +14,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 
 namespace BrilaRia {
     partial class MainForm {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void RegisterSvgShapes() {
             var svgFolderPath = Path.Combine(Path.GetDirectoryName(GetType().Assembly.Location), "svg-shapes");
             if(!Directory.Exists(svgFolderPath))
@@ -46,14 +44,12 @@ namespace BrilaRia {
                 }
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void documentManager1_DocumentActivate(object sender, DocumentEventArgs e) {
             // Every document added through NewFile holds an XPLabelDesigner. A control of any
             // other type would make this cast throw.
             SelectedDiagram = (e.Document == null) ?
                 null : (XPLabelDesigner)e.Document.Control;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void NewFileWizard() {
             var papersetupform = new PaperSetupForm();
             if(papersetupform.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
@@ -83,7 +79,6 @@ namespace BrilaRia {
             }
             papersetupform.Dispose();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private BaseDocument NewFile() {
             XPLabelDesigner form = new XPLabelDesigner();
             form.IsNewFile = true;
@@ -99,7 +94,6 @@ namespace BrilaRia {
             tabbedView.EndUpdate();
             return newone;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OpenDocumentFile(string filename) {
             BaseDocument document = NewFile();
             SelectedDiagram.SetMDIDocument(document);
@@ -142,7 +136,6 @@ namespace BrilaRia {
             SelectedDiagram.FitToPage();
             SelectedDiagram.Invalidate();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void NewFileFromTemplate() {
             var newtemplateform = new SelectTempForm();
             if(newtemplateform.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
@@ -150,7 +143,6 @@ namespace BrilaRia {
                 OpenDocumentFile(newtemplateform.ddlFile);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OpenFile() {
             var openFileDialog = new System.Windows.Forms.OpenFileDialog() { Multiselect = true, Filter = BrilaRia.Properties.Resources.FileDialogFilter };
             if(openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
@@ -159,7 +151,6 @@ namespace BrilaRia {
                 }
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ribbonControl1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             // Only the Ids listed here are handled. Clicks on any other item are ignored.
             if(e.Item.Id == newBarButton.Id) {
@@ -186,7 +177,6 @@ namespace BrilaRia {
                 NewFileFromTemplate();
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddDatasource(DataBaseType type) {
             if(type == DataBaseType.Excel) {
                 var newitem = NewExcelDataSource();
@@ -198,7 +188,6 @@ namespace BrilaRia {
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddDataSourceItem(DataSourceItem item) {
             // Items without a table name, such as a dialog cancelled before a table was picked,
             // are dropped.
@@ -218,7 +207,6 @@ namespace BrilaRia {
                 DiagramShapeEx.DataSourceLists.Add(item);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateDataSourceItem(DataSourceItem olditem, DataSourceItem newitem) {
             if(olditem.SourceContext == null || newitem.SourceContext == null)
                 return;
@@ -240,7 +228,6 @@ namespace BrilaRia {
                 }
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private DataSourceItem NewExcelDataSource(string SourceContext = null, System.Xml.Linq.XElement schema=null) {
             var ds = new DevExpress.DataAccess.Excel.ExcelDataSource();
             if(SourceContext != null){
@@ -266,7 +253,6 @@ namespace BrilaRia {
             }
             return null;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private List<DataSourceItem> NewSQLDataSource(string SourceContext = null, System.Xml.Linq.XElement schema = null) {
             var items = new List<DataSourceItem>();
             var ds = new DevExpress.DataAccess.Sql.SqlDataSource();
@@ -290,7 +276,6 @@ namespace BrilaRia {
             });
             return items;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void EditDatasource() {
             // The edit button is enabled only while a source is selected, so EditValue is expected
             // to be non-null here.
@@ -308,7 +293,6 @@ namespace BrilaRia {
                 });
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void DeleteDatasource() {
             var item = barEditItemDatasource.EditValue as DataSourceItem;
             var isDeleted = false;
@@ -327,13 +311,11 @@ namespace BrilaRia {
                 gridView1.ActiveFilterString = "";
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ribbonControl1_SelectedPageChanged(object sender, EventArgs e) {
             if(SelectedDiagram != null && SelectedDiagram.OptionsBehavior.ActiveTool != SelectedDiagram.OptionsBehavior.PointerTool) {
                 SelectedDiagram.OptionsBehavior.ActiveTool = SelectedDiagram.OptionsBehavior.PointerTool;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdatePrintLabels(DataSourceItem item) {
             // Labels to print are rows times repeats, for example 12 rows × 3 = 36.
             var count = item.GetDataTable().Rows.Count * item.RepeatRecords;
@@ -345,7 +327,6 @@ namespace BrilaRia {
             }
 
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void barEditItemDatasource_EditValueChanged(object sender, EventArgs e) {
             barButtonItemAutoBuild.Enabled = SelectedDiagram != null && barEditItemDatasource.EditValue != null;
             barButtonDeleteDatasource.Enabled = barButtonEditDatasource.Enabled =barEditItemDatasource.EditValue != null;
@@ -362,7 +343,6 @@ namespace BrilaRia {
                 UpdatePrintLabels(item);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void barEditItemRecordRange_EditValueChanged(object sender, EventArgs e) {
             DataSourceItem item = barEditItemDatasource.EditValue as DataSourceItem;
             if(item != null && barEditItemRecordRange.EditValue != null) {
@@ -374,7 +354,6 @@ namespace BrilaRia {
                 UpdatePrintLabels(item);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void barEditItemRecordRepeats_EditValueChanged(object sender, EventArgs e) {
             DataSourceItem item = barEditItemDatasource.EditValue as DataSourceItem;
             if(item != null) {
@@ -384,7 +363,6 @@ namespace BrilaRia {
                 UpdatePrintLabels(item);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void barButtonItemAutoBuild_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             if(SelectedDiagram == null)
                 return;
@@ -422,30 +400,25 @@ namespace BrilaRia {
                 }
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveAll() {
             // Every tab holds an XPLabelDesigner, and each one saves itself.
             foreach(var document in tabbedView.Documents) {
                 (document.Control as XPLabelDesigner).SaveFileEx(false);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveToTemplate() {
             if(SelectedDiagram == null)
                 return;
             SelectedDiagram.SaveToTemplate();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Exit() {
             this.Close();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAbout() {
             var frmAbout=new AboutForm();
             frmAbout.ShowDialog();
             frmAbout.Dispose();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
             // Any tab still open after CloseAll, for example when the user cancelled saving it,
             // keeps the main form open.
@@ -454,7 +427,6 @@ namespace BrilaRia {
                 e.Cancel = true;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) {
             if(disposing && (components != null)) {
                 components.Dispose();

@@ -1,6 +1,5 @@
 namespace BrilaRia {
     public partial class MainForm {
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void InitializeComponent() {
             this.components = new global::System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));

@@ -6,7 +6,6 @@ using DevExpress.XtraDiagram;
 using BrilaRia.Properties;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace BrilaRia
@@ -17,7 +16,6 @@ namespace BrilaRia
 		/// Image keys like "barItem15" don't match field names, so renaming a field leaves them
 		/// unchanged.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeToolAndAlignItems()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));

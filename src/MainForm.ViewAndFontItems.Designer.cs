@@ -1,7 +1,6 @@
 namespace BrilaRia {
     public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm {
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeViewAndFontItems() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             // 

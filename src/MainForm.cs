@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Runtime.CompilerServices;
 
 namespace BrilaRia
 {
@@ -55,7 +54,6 @@ namespace BrilaRia
             e.DisplayText = e.EditValue is int[] rows ? string.Join(",", rows.Select(row => row + 1)) : "";
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadDataSourceItem(DataSourceItem item)
         {
             AddDataSourceItem(item);
@@ -77,13 +75,11 @@ namespace BrilaRia
         public int RepeatRecords;
 
         public List<int> RecordRange;
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSourceItem()
         {
             this.RepeatRecords = 1;
             this.RecordRange = new List<int>();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable GetDataTable()
         {
             // An empty range means all records; the stored table itself is returned, not a copy.
@@ -103,7 +99,6 @@ namespace BrilaRia
                 return dtNew;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
             return TableName;

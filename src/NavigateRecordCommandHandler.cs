@@ -1,11 +1,9 @@
-using System.Runtime.CompilerServices;
 using DevExpress.XtraPrinting;
 
 namespace BrilaRia
 {
     class NavigateRecordCommandHandler : ICommandHandler
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void HandleCommand(PrintingSystemCommand command, object[] args, IPrintControl printControl, ref bool handled)
         {
             if (!CanHandleCommand(command, printControl)) return;
@@ -13,7 +11,6 @@ namespace BrilaRia
             handled = true;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool CanHandleCommand(PrintingSystemCommand command, IPrintControl printControl)
         {
             // Only Page Setup; other commands keep their default handling.
