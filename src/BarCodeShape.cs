@@ -26,11 +26,10 @@ namespace BrilaRia {
         public bool ShowText {
             get { return _ShowText; }
             set { 
-	            var newValue = value;
 	            // Returning on an unchanged value avoids raising OnPropertiesChanged, and with it
 	            // a redraw, for every assignment.
-	            if(_ShowText == newValue) return;
-	            _ShowText = newValue;
+	            if(_ShowText == value) return;
+	            _ShowText = value;
                 OnPropertiesChanged();
             }
         }
@@ -41,11 +40,10 @@ namespace BrilaRia {
         public virtual BarCodeSym Symbology {
             get { return _Symbology; }
             set {
-                var newValue = value;
                 // Same guard as ShowText, so that reassigning the current symbology does not
                 // trigger a redraw.
-                if(_Symbology == newValue) return;
-                _Symbology = newValue;
+                if(_Symbology == value) return;
+                _Symbology = value;
                 OnPropertiesChanged();
             }
         }

@@ -85,8 +85,7 @@ namespace BrilaRia
             {
                 // The filter and change notification only run on a real change, so setting the
                 // same type again does not refresh property visibility.
-                DataSourceType oldShapeType = this._DataType;
-                if (oldShapeType != value)
+                if (this._DataType != value)
                 {
                     this._DataType = value;
                     PropertyFilter();
@@ -105,10 +104,9 @@ namespace BrilaRia
             get { return dataSourceItem; }
             set
             {
-                DataSourceItem oldShapeType = this.dataSourceItem;
                 // Compared by reference, so assigning an equal but different DataSourceItem object
                 // still reloads the table.
-                if ((object)value != (object)oldShapeType)
+                if (value != dataSourceItem)
                 {
                     dataSourceItem = value;
                     // Null clears the source, and no table is loaded.
@@ -150,8 +148,7 @@ namespace BrilaRia
             }
             set
             {
-                string oldShapeType = this._DataFieldName;
-                if (oldShapeType != value)
+                if (this._DataFieldName != value)
                 {
                     this._DataFieldName = value;
                     OnPropertiesChanged();
@@ -184,8 +181,7 @@ namespace BrilaRia
             get { return _DateFormatType; }
             set
             {
-                DateFormatType oldShapeType = this._DateFormatType;
-                if (oldShapeType != value)
+                if (this._DateFormatType != value)
                 {
                     this._DateFormatType = value;
                     OnPropertiesChanged();
@@ -202,8 +198,7 @@ namespace BrilaRia
             get { return _TimeFormatType; }
             set
             {
-                TimeFormatType oldShapeType = this._TimeFormatType;
-                if (oldShapeType != value)
+                if (this._TimeFormatType != value)
                 {
                     this._TimeFormatType = value;
                     OnPropertiesChanged();
@@ -224,8 +219,7 @@ namespace BrilaRia
             }
             set
             {
-                int oldShapeType = this._basenum;
-                if (oldShapeType != value)
+                if (this._basenum != value)
                 {
                     this._basenum = value;
                     OnPropertiesChanged();
@@ -245,11 +239,10 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this._repeat;
                 // Zero and negative values are ignored silently, which keeps the divisor in
                 // GetSerialText at 1 or more.
                 if (value <= 0) return;
-                if (oldValue != value)
+                if (this._repeat != value)
                 {
                     this._repeat = value;
                     OnPropertiesChanged();
@@ -269,11 +262,10 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this._interval;
                 // Non-positive intervals are ignored, so direction comes only from AddOrSub and
                 // never from the sign of the step.
                 if (value <= 0) return;
-                if (oldValue != value)
+                if (this._interval != value)
                 {
                     this._interval = value;
                     OnPropertiesChanged();
@@ -293,10 +285,7 @@ namespace BrilaRia
             }
             set
             {
-                // The enum is compared as an int, which gives the same result as a direct
-                // comparison.
-                int oldvalue = (int)this._method;
-                if (oldvalue != (int)value)
+                if (this._method != value)
                 {
                     this._method = value;
                     OnPropertiesChanged();
@@ -317,8 +306,7 @@ namespace BrilaRia
             }
             set
             {
-                string oldShapeType = this._prev;
-                if (oldShapeType != value)
+                if (this._prev != value)
                 {
                     this._prev = value;
                     OnPropertiesChanged();
@@ -339,8 +327,7 @@ namespace BrilaRia
             }
             set
             {
-                string oldShapeType = this._suffix;
-                if (oldShapeType != value)
+                if (this._suffix != value)
                 {
                     this._suffix = value;
                     OnPropertiesChanged();
@@ -361,10 +348,9 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this.numLength;
                 // Padding width is limited to 0..20; values outside that range are dropped without
                 // notice, and 0 means no padding.
-                if (oldValue == value || value < 0 || value > 20) return;
+                if (this.numLength == value || value < 0 || value > 20) return;
                 this.numLength = value;
                 OnPropertiesChanged();
 
@@ -383,8 +369,7 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this.yearAdjust;
-                if (oldValue == value) return;
+                if (this.yearAdjust == value) return;
                 this.yearAdjust = value;
                 OnPropertiesChanged();
             }
@@ -403,8 +388,7 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this.monthAdjust;
-                if (oldValue == value) return;
+                if (this.monthAdjust == value) return;
                 this.monthAdjust = value;
                 OnPropertiesChanged();
             }
@@ -423,8 +407,7 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this.dayAdjust;
-                if (oldValue == value) return;
+                if (this.dayAdjust == value) return;
                 this.dayAdjust = value;
                 OnPropertiesChanged();
             }
@@ -443,8 +426,7 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this.hourAdjust;
-                if (oldValue == value) return;
+                if (this.hourAdjust == value) return;
                 this.hourAdjust = value;
                 OnPropertiesChanged();
             }
@@ -463,8 +445,7 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this.minuteAdjust;
-                if (oldValue == value) return;
+                if (this.minuteAdjust == value) return;
                 this.minuteAdjust = value;
                 OnPropertiesChanged();
             }
@@ -483,8 +464,7 @@ namespace BrilaRia
             }
             set
             {
-                int oldValue = this.secondAdjust;
-                if (oldValue == value) return;
+                if (this.secondAdjust == value) return;
                 this.secondAdjust = value;
                 OnPropertiesChanged();
             }

@@ -23,20 +23,19 @@ namespace BrilaRia
 		protected override string GetLocalizedString(string value)
 		{
 			string text = value;
-			string text2 = this.key;
 			// The Japanese and English keys are compared exactly; any other key leaves the
 			// category as the value passed in, which is the text CategoryAttribute was built with.
-			if (!(text2 == "共通"))
+			if (key != "共通")
 			{
-				if (!(text2 == "用紙設定"))
+				if (key != "用紙設定")
 				{
-					if (!(text2 == "方眼設定"))
+					if (key != "方眼設定")
 					{
-						if (!(text2 == "1次元コード"))
+						if (key != "1次元コード")
 						{
-							if (!(text2 == "2次元コード"))
+							if (key != "2次元コード")
 							{
-								if (text2 == "Common")
+								if (key == "Common")
 								{
 									text = Properties.Resources.Common;
 								}

@@ -16,7 +16,7 @@ namespace BrilaRia
             // is passed and MainForm gets no file.
             if (args.Length != 0)
             {
-                fullPath = args[0].ToString();
+                fullPath = args[0];
             }
 
 

@@ -84,14 +84,11 @@ namespace BrilaRia
             set
             {
 
-                bool oldValue = _ShowText;
-                bool newValue = value;
                 // Setting the same value returns early, so no redundant change notification is
                 // raised.
-                if (_ShowText == newValue)
+                if (_ShowText == value)
                     return;
-                oldValue = _ShowText;
-                _ShowText = newValue;
+                _ShowText = value;
 
                 // Raising the change notification makes the canvas redraw with the caption shown
                 // or hidden.
@@ -119,12 +116,9 @@ namespace BrilaRia
             set
             {
 
-                QrCodeSym oldValue = _Symbology;
-                QrCodeSym newValue = value;
-                if (_Symbology == newValue)
+                if (_Symbology == value)
                     return;
-                oldValue = _Symbology;
-                _Symbology = newValue;
+                _Symbology = value;
 
                 this.OnPropertiesChanged();
             }

@@ -55,7 +55,7 @@ namespace BrilaRia
 					base.SelectedItem = editValue;
 				}
 			}
-			editServ.DropDownControl((Control)(object)this);
+			editServ.DropDownControl(this);
 		}
 
 		protected override bool CanFocusListBox
@@ -93,7 +93,7 @@ namespace BrilaRia
 		/// </summary>
 		private void CloseDropDown()
 		{
-			CloseDropDown(FindItem(((Control)(object)this).PointToClient(Control.MousePosition)));
+			CloseDropDown(FindItem(PointToClient(Control.MousePosition)));
 		}
 
 		private void CloseDropDown(object item)
@@ -121,9 +121,9 @@ namespace BrilaRia
 		private void InitializeComponent()
 		{
 			((System.ComponentModel.ISupportInitialize)this).BeginInit();
-			((Control)(object)this).SuspendLayout();
+			SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)this).EndInit();
-			((Control)(object)this).ResumeLayout(false);
+			ResumeLayout(false);
 		}
 	}
 }

@@ -163,7 +163,7 @@ namespace BrilaRia {
         void XPLabelDesigner_HasChangesChanged(object sender, EventArgs e) {
             // The caption comes from the file name once the document has a source, otherwise from
             // the current tab caption.
-            string str = DocumentSource == null ? (string)BaseDocument.Caption : System.IO.Path.GetFileName(DocumentSource.ToString());
+            string str = DocumentSource == null ? BaseDocument.Caption : System.IO.Path.GetFileName(DocumentSource.ToString());
             if (HasChanges)
             {
                 // An asterisk marks unsaved changes.
@@ -590,7 +590,6 @@ namespace BrilaRia {
 
 
         internal void PaperSetup() {
-            var diagramControl = this;
             var labelInfo = LabelInfo;
             var paperSetupForm = new PaperSetupForm ();
             paperSetupForm.SelectedPrinterSetting = labelInfo.SelectedPrinterSettings;
@@ -608,7 +607,7 @@ namespace BrilaRia {
 
             }
             if (paperSetupForm.ShowDialog() == DialogResult.OK) {
-                if (diagramControl != null && diagramControl.LabelInfo != null) {
+                if (LabelInfo != null) {
                     System.Drawing.Printing.PrinterSettings s = paperSetupForm.SelectedPrinterSetting;
                     labelInfo.SelectedPrinterSettings = s;
                     labelInfo.LabelShape = paperSetupForm.LabelShape;
@@ -622,7 +621,7 @@ namespace BrilaRia {
                     }
                     else
                         labelInfo.PaperName = s.DefaultPageSettings.PaperSize.PaperName;
-                    diagramControl.PropertyGrid.InvalidateRows();
+                    PropertyGrid.InvalidateRows();
                 }
             }
         }

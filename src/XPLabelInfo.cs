@@ -128,8 +128,7 @@ public class XPLabelInfo {
 
   private void SyncPageSize(PaperKind paperKind) {
     pageSize = PageSizeInfo.GetPageSize(paperKind, GraphicsDpi.Pixel);
-    // The discard only lets the chained assignment stand as a statement.
-    _ = margins.Bottom = margins.Top = margins.Left = margins.Right = 100;
+    margins.Bottom = margins.Top = margins.Left = margins.Right = 100;
   }
 
   [Browsable(false), TypeConverter(typeof(PaperNameConverter)), MyDisplayName("PaperName"), RefreshProperties(RefreshProperties.All), Editor(typeof(PaperNameEditor), typeof(UITypeEditor)),
@@ -217,15 +216,14 @@ public class XPLabelInfo {
         return;
       }
 
-      float newValue = value;
-      if (newValue <= 10) {
+      if (value <= 10) {
         return;
       }
 
       if (landscape) {
-        SetPageSize(pageSize.Width, newValue);
+        SetPageSize(pageSize.Width, value);
       } else {
-        SetPageSize(newValue, pageSize.Height);
+        SetPageSize(value, pageSize.Height);
       }
 
       OnPageSizeChanged();
@@ -237,15 +235,14 @@ public class XPLabelInfo {
   public float PageHeight {
     get => landscape ? pageSize.Width : pageSize.Height;
     set {
-      float newValue = value;
-      if (newValue <= 10) {
+      if (value <= 10) {
         return;
       }
 
       if (landscape) {
-        SetPageSize(newValue, pageSize.Height);
+        SetPageSize(value, pageSize.Height);
       } else {
-        SetPageSize(pageSize.Width, newValue);
+        SetPageSize(pageSize.Width, value);
       }
 
       OnPageSizeChanged();
@@ -358,13 +355,12 @@ public class XPLabelInfo {
       // The radius is clamped between 1 and half the shorter page side. For example, an 850 by
       // 1100 page allows at most 425.
       float maxValue = (pageSize.Width < pageSize.Height ? pageSize.Width : pageSize.Height) / 2;
-      float r = value;
-      if (r < 1) {
+      if (value < 1) {
         radius = 1;
-      } else if (r > maxValue) {
+      } else if (value > maxValue) {
         radius = maxValue;
       } else {
-        radius = r;
+        radius = value;
       }
 
       OnLabelSizeChanged();
