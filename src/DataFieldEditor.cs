@@ -31,10 +31,10 @@ namespace BrilaRia
 			listBox.DisplayMember = "ColumnName";
 			foreach (DataColumn column in DiagramShapeEx.CurrentDataTable.Columns)
 			{
-				int num = listBox.Items.Add(column.ColumnName);
+				int index = listBox.Items.Add(column.ColumnName);
 				if (column.ColumnName.Equals(value))
 				{
-					listBox.SelectedIndex = num;
+					listBox.SelectedIndex = index;
 				}
 			}
 			_editorService.DropDownControl(listBox);

@@ -73,10 +73,10 @@ namespace BrilaRia
             // checks until the end.
             retTable.BeginLoadData();
 
-            foreach (var storedProcedureRow in table)
+            foreach (var row in table)
             {
                 // Each row's values must match the column order added above.
-                retTable.Rows.Add(storedProcedureRow.ToArray());
+                retTable.Rows.Add(row.ToArray());
             }
 
             retTable.EndLoadData();

@@ -29,12 +29,12 @@ namespace BrilaRia
 			listBox.SelectedValueChanged += OnListBoxSelectedValueChanged;
 			listBox.DisplayMember = "TableName";
 			// Items are DataSourceItem objects shown by TableName, matched to the value's TableName.
-			foreach (DataSourceItem dataSourceList in DiagramShapeEx.DataSourceLists)
+			foreach (DataSourceItem dataSourceItem in DiagramShapeEx.DataSourceLists)
 			{
-				int num = listBox.Items.Add(dataSourceList);
-				if (dataSourceList.TableName.Equals((value as DataSourceItem)?.TableName))
+				int index = listBox.Items.Add(dataSourceItem);
+				if (dataSourceItem.TableName.Equals((value as DataSourceItem)?.TableName))
 				{
-					listBox.SelectedIndex = num;
+					listBox.SelectedIndex = index;
 				}
 			}
 			_editorService.DropDownControl(listBox);

@@ -586,8 +586,8 @@ namespace BrilaRia
                     cur = cur.AddYears(this.YearAdjust);
                     cur = cur.AddMonths(this.MonthAdjust);
                     cur = cur.AddDays(this.DayAdjust);
-                    string formate = DiagramShapeEx.GetDescription(this.DateFormat);
-                    return cur.ToString(formate);
+                    string format = DiagramShapeEx.GetDescription(this.DateFormat);
+                    return cur.ToString(format);
                 }
                 else if (this.DataType == DataSourceType.Time)
                 {
@@ -597,8 +597,8 @@ namespace BrilaRia
                     cur = cur.AddHours(this.HourAdjust);
                     cur = cur.AddMinutes(this.MinuteAdjust);
                     cur = cur.AddSeconds(this.SecondAdjust);
-                    string formate = DiagramShapeEx.GetDescription(this.TimeFormat);
-                    return cur.ToString(formate);
+                    string format = DiagramShapeEx.GetDescription(this.TimeFormat);
+                    return cur.ToString(format);
                 }
             }
             return content;

@@ -373,12 +373,12 @@ namespace BrilaRia {
                 // With a 100-high area the second field ends at 70, 100 - (70 + 30) = 0 < 30, so
                 // the third starts a new column.
                 var pageTopLeft = SelectedDiagram.EditRect.Location;
-                var pageBoomRight = pageTopLeft;
+                var pageBottomRight = pageTopLeft;
                 var location = pageTopLeft;
                 location.X = pageTopLeft.X + 10;
                 location.Y = pageTopLeft.Y + 10;
-                pageBoomRight.X = pageBoomRight.X + SelectedDiagram.EditRect.Width;
-                pageBoomRight.Y = pageBoomRight.Y + SelectedDiagram.EditRect.Height;
+                pageBottomRight.X = pageBottomRight.X + SelectedDiagram.EditRect.Width;
+                pageBottomRight.Y = pageBottomRight.Y + SelectedDiagram.EditRect.Height;
                 for(int i = 0; i < item.DataTable.Columns.Count; i++) {
                     var f = item.DataTable.Columns[i];
                     // One text shape is bound to each column of the table, with the field name
@@ -393,7 +393,7 @@ namespace BrilaRia {
                     dataitem.Y = location.Y;
                     location.Y += dataitem.Height;
                     SelectedDiagram.Items.Add(dataitem);
-                    if(pageBoomRight.Y - (location.Y + dataitem.Height) < dataitem.Height) {
+                    if(pageBottomRight.Y - (location.Y + dataitem.Height) < dataitem.Height) {
                         location.X += (20 + dataitem.Width);
                         location.Y = pageTopLeft.Y + 10;
                     }

@@ -37,13 +37,13 @@ namespace BrilaRia
 			this.editServ = editServ;
 			this.editValue = editValue;
 			base.Items.Clear();
-			int num = 0;
+			int imageIndex = 0;
 			foreach (object value in values)
 			{
 				if (base.ImageList != null)
 				{
 					// Image index follows item position, so images must be ordered like values.
-					base.Items.Add(value, num++);
+					base.Items.Add(value, imageIndex++);
 				}
 				else
 				{

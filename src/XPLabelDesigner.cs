@@ -509,16 +509,16 @@ namespace BrilaRia {
             var editRect = EditRect;
             // An item not fully inside the first label's edit rectangle is drawn once, with a red
             // outline below; items inside are repeated across every row and column of the sheet.
-            bool lisEditArea = !editRect.Contains(e.Item.Bounds);
-            var rows = (lisEditArea) ? 1 : LabelInfo.Rows;
-            var colums = (lisEditArea) ? 1 : LabelInfo.Columns;
+            bool outsideEditArea = !editRect.Contains(e.Item.Bounds);
+            var rows = (outsideEditArea) ? 1 : LabelInfo.Rows;
+            var columns = (outsideEditArea) ? 1 : LabelInfo.Columns;
             // Content index of the first label on the current page, e.g. page 2 with 12 labels per
             // page starts at 24.
             var labelCount = PageIndex * LabelInfo.LabelCount;
 
 
             for (int y1 = 0; y1 < rows; y1++) {
-                for (int x1 = 0; x1 < colums; x1++) {
+                for (int x1 = 0; x1 < columns; x1++) {
 
 
                     // Offset of this copy from the first label: column 2 with 50-wide labels and a
@@ -560,7 +560,7 @@ namespace BrilaRia {
 
 
             //繪製邊界
-            if (e.Context == DiagramDrawingContext.Controller && lisEditArea && ContextState == ContextState.LabelDesigner) {
+            if (e.Context == DiagramDrawingContext.Controller && outsideEditArea && ContextState == ContextState.LabelDesigner) {
 
                 using var pen = new Pen(Brushes.Red, 1.0f);
 
@@ -863,10 +863,10 @@ namespace BrilaRia {
         internal void SaveToTemplate()
         {
 
-            SaveAsTempForm sign = new SaveAsTempForm { labelInfo = LabelInfo };
-            if (sign.ShowDialog() == DialogResult.OK) {
+            SaveAsTempForm templateForm = new SaveAsTempForm { labelInfo = LabelInfo };
+            if (templateForm.ShowDialog() == DialogResult.OK) {
                 // The thumbnail path is the template name with "custom" replaced by ".bmp".
-                var tmp = sign.fname.Replace("custom", ".bmp");
+                var thumbnail = templateForm.fname.Replace("custom", ".bmp");
 
                 float scaleX = 320f / LabelInfo.Label_Width;
                 float scaleY = 240f / LabelInfo.Label_Height;
@@ -876,17 +876,17 @@ namespace BrilaRia {
                 float scale = scaleX < scaleY ? scaleX : scaleY;
 
                 // The thumbnail is exported before the template file is written.
-                ExportToImage(tmp, null, null, scale);
+                ExportToImage(thumbnail, null, null, scale);
 
                 Page.DataContext = LabelInfo;
                 //將設計完的標籤存成範本
               
-                using (FileStream fs = new FileStream(sign.fname, FileMode.Create, FileAccess.ReadWrite)) {
+                using (FileStream fs = new FileStream(templateForm.fname, FileMode.Create, FileAccess.ReadWrite)) {
                     SaveDocument(fs);
                 }
 
                 // Reports success only if the template file now exists.
-                if (File.Exists(sign.fname))
+                if (File.Exists(templateForm.fname))
                     MessageBox.Show(Resources.TemplateSaved);
             }
         }
