@@ -99,13 +99,13 @@ namespace BrilaRia {
                 if (e.Button == MouseButtons.Left) {
                     if (e.Clicks == 1) {
                         DiagramItem diagramItem = null;
-                        if (OptionsBehavior.ActiveTool.ToolId == "{C55C0B83-E081-4D98-8283-D16B56E7CE2E}") {
+                        if (OptionsBehavior.ActiveTool.ToolId == Settings.BarCodeShapeName) {
                              diagramItem = new BarCodeShape()
                             {
                                 Width = 130,
                                 Height = 40,
                                 DataType = DataSourceType.Constant,
-                                Content = "E123456789",
+                                Content = Settings.BarCodeShapeText,
                                 Symbology = BarCodeSym.Code128,
                                 ShowText = true
 
@@ -117,7 +117,7 @@ namespace BrilaRia {
                                 Width = 100, 
                                 Height = 100,
                                 DataType = DataSourceType.Constant,
-                                Content = "E123456789",
+                                Content = Settings.BarCodeShapeText,
                                 Symbology = QrCodeSym.QRCode
                             };
                            
@@ -131,7 +131,7 @@ namespace BrilaRia {
                              };
                            
                         }
-                        else if (OptionsBehavior.ActiveTool.ToolId == "{98A79A07-D526-4AC3-BC78-78001E416A46}") {
+                        else if (OptionsBehavior.ActiveTool.ToolId == SingleLineTool.Id) {
                             // Label
                              diagramItem = new SingleLineShape() {
                                 Width = 140,
@@ -614,7 +614,7 @@ namespace BrilaRia {
                     labelInfo.PrinterName = s.PrinterName;
                     // RawKind 0 or 256 is a custom paper size, so its dimensions are stored (from
                     // hundredths of an inch to pixels); standard sizes are stored by name.
-                    if (s.DefaultPageSettings.PaperSize.RawKind == 0 || s.DefaultPageSettings.PaperSize.RawKind == 256)
+                    if (s.DefaultPageSettings.PaperSize.RawKind == (int)PaperKind.Custom || s.DefaultPageSettings.PaperSize.RawKind == 256)
                     {
                         labelInfo.PageWidth = GraphicsUnitConverter.Convert(s.DefaultPageSettings.PaperSize.Width, 100, GraphicsDpi.Pixel);
                         labelInfo.PageHeight = GraphicsUnitConverter.Convert(s.DefaultPageSettings.PaperSize.Height, 100, GraphicsDpi.Pixel);
