@@ -49,7 +49,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J6_Code128ShowsEachLabelsOwnContent()
+        public void Code128ShowsEachLabelsOwnContent()
         {
             var code = Serial(new BarCodeShape { Width = 130, Height = 40, Symbology = BarCodeSym.Code128 });
             Assert.Equal("E0001", Read(code, 0, BarcodeFormat.CODE_128));
@@ -57,7 +57,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J6_ShowTextWritesTheContentUnderTheBars()
+        public void ShowTextWritesTheContentUnderTheBars()
         {
             var code = new BarCodeShape { Width = 130, Height = 40, Content = "E123", ShowText = false };
             Func<int> darkInBottomRow = () => {
@@ -73,7 +73,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J6_QrCodeKeepsItsContentWithALogo()
+        public void QrCodeKeepsItsContentWithALogo()
         {
             var logo = new Bitmap(12, 12);
             using (var g = Graphics.FromImage(logo))
@@ -83,7 +83,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J6_QrCodeHasItsDeclaredDefaultLevelAndTheChosenVersion()
+        public void QrCodeHasItsDeclaredDefaultLevelAndTheChosenVersion()
         {
             var code = Serial(new QrCodeShape { Width = 150, Height = 150 });
             Assert.Equal("Q", Decode(code, 0, BarcodeFormat.QR_CODE).ResultMetadata[ResultMetadataType.ERROR_CORRECTION_LEVEL].ToString());
@@ -93,7 +93,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J6_DataMatrixAndGs1DataMatrix()
+        public void DataMatrixAndGs1DataMatrix()
         {
             var code = Serial(new QrCodeShape { Width = 100, Height = 100, Symbology = QrCodeSym.DataMatrix });
             Assert.Equal("E0001", Read(code, 0, BarcodeFormat.DATA_MATRIX));
@@ -105,7 +105,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J6_Pdf417()
+        public void Pdf417()
         {
             var code = Serial(new QrCodeShape { Width = 200, Height = 80, Symbology = QrCodeSym.PDF417 });
             Assert.Equal("E0002", Read(code, 1, BarcodeFormat.PDF_417));

@@ -39,7 +39,7 @@ namespace BrilaRia.Tests
         string[] Labels(int count) => Enumerable.Range(0, count).Select(i => ((DiagramShapeEx)designer.Items[0]).GetContent(i)).ToArray();
 
         [Fact]
-        public void J12_ExcelSourceFeedsEachLabelItsRow()
+        public void ExcelSourceFeedsEachLabelItsRow()
         {
             var item = AddExcel();
             Assert.Equal(DataBaseType.Excel, item.Type);
@@ -61,7 +61,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J12_AnOpenedLabelBringsItsSourceBack()
+        public void AnOpenedLabelBringsItsSourceBack()
         {
             AddExcel();
             Click("barButtonItemAutoBuild");
@@ -80,7 +80,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J12_EditAndDeleteWorkOnTheChosenSource()
+        public void EditAndDeleteWorkOnTheChosenSource()
         {
             var item = AddExcel();
             Wizard("Excel data source", Workbook, () => Click("barButtonEditDatasource"));
@@ -94,7 +94,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J13_SqlSourceFromMariaDbFeedsEachLabelItsRow()
+        public void SqlSourceFromMariaDbFeedsEachLabelItsRow()
         {
             Wizard("Database connection", Connection, () =>
                 Wizard("Query", "SELECT code, name FROM products ORDER BY code", () => Click("barButtonAddDatabase")));
@@ -107,7 +107,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J13_EveryTableOfAQueryJoinsTheListIsEditedOnItsOwnAndReopens()
+        public void EveryTableOfAQueryJoinsTheListIsEditedOnItsOwnAndReopens()
         {
             const string query = "SELECT code FROM products ORDER BY code; SELECT name FROM products ORDER BY code";
             Assert.Null(Ui.MessageBoxText(() => Wizard("Database connection", Connection, () =>

@@ -39,7 +39,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J2_NewAsksForPaperAndOpensNumberedTabs()
+        public void NewAsksForPaperAndOpensNumberedTabs()
         {
             Ui.Answer<PaperSetupForm>(f => {
                 Ui.Get<ComboBox>(f, "comboBoxShape").SelectedItem = LabelShape.Ellipse;
@@ -59,7 +59,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J3_SheetSettingsShowWithNothingSelectedAndRedrawTheLabels()
+        public void SheetSettingsShowWithNothingSelectedAndRedrawTheLabels()
         {
             var grid = Ui.Get<PropertyGridControl>(form, "propertyGridControl");
             Assert.Same(designer.LabelInfo, grid.SelectedObject);
@@ -86,7 +86,7 @@ namespace BrilaRia.Tests
         [InlineData("diagramCommandSelectTool_QrcodeToolBarCheckItem1", typeof(QrCodeShape))]
         [InlineData("diagramCommandSelectTool_TextToolBarCheckItem1", typeof(DiagramShapeEx))]
         [InlineData("diagramCommandSelectTool_TextToolBarCheckItem2", typeof(SingleLineShape))]
-        public void J4_AToolAndAClickPlaceTheItemAndReturnToThePointer(string tool, Type itemType)
+        public void AToolAndAClickPlaceTheItemAndReturnToThePointer(string tool, Type itemType)
         {
             Click(tool);
             LeftClickAt(designer.EditRect.X + 10, designer.EditRect.Y + 10);
@@ -98,7 +98,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J4_DroppedImageFilesBecomeImages()
+        public void DroppedImageFilesBecomeImages()
         {
             var file = Path.Combine(Path.GetTempPath(), "drop.png");
             using (var bitmap = new Bitmap(30, 20))
@@ -118,7 +118,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J4_ItemsInTheFirstLabelRepeatInEveryLabel()
+        public void ItemsInTheFirstLabelRepeatInEveryLabel()
         {
             designer.LabelInfo.Rows = 2;
             designer.Items.Add(new DiagramShapeEx { X = designer.EditRect.X, Y = designer.EditRect.Y, Width = 50, Height = 20, Content = "" });
@@ -130,7 +130,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J5_TextItemsShowTheirOwnValuePerLabelAndOnlyTheirTypesFields()
+        public void TextItemsShowTheirOwnValuePerLabelAndOnlyTheirTypesFields()
         {
             var text = new DiagramShapeEx { DataType = DataSourceType.Serialized, Prefix = "A", NumLength = 3 };
             designer.Items.Add(text);
@@ -152,7 +152,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J7_ArrangeButtonsWorkOnTheSelection()
+        public void ArrangeButtonsWorkOnTheSelection()
         {
             var items = new[] { 10f, 60f, 200f }.Select(x => new DiagramShapeEx { X = x, Y = x, Width = 20, Height = 10 }).ToArray();
             foreach (var item in items)
@@ -180,7 +180,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J11_PaperSetupUpdatesTheSheet()
+        public void PaperSetupUpdatesTheSheet()
         {
             Ui.Answer<PaperSetupForm>(f => {
                 Ui.Get<ComboBox>(f, "comboBoxShape").SelectedItem = LabelShape.Rectangle;

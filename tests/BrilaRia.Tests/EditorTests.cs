@@ -54,7 +54,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J14_DataSourceAndFieldDropDownsOfferTheSourcesAndTheirColumns()
+        public void DataSourceAndFieldDropDownsOfferTheSourcesAndTheirColumns()
         {
             var table = new System.Data.DataTable();
             table.Columns.Add("code");
@@ -83,7 +83,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J14_PaperNamePrinterAndOrientationOfferThePrintersValues()
+        public void PaperNamePrinterAndOrientationOfferThePrintersValues()
         {
             var info = designer.LabelInfo;
             var host = new DropDownHost { Pick = "A5" };
@@ -99,7 +99,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J14_TheFocusedRowShowsItsDescription()
+        public void TheFocusedRowShowsItsDescription()
         {
             var grid = Ui.Get<PropertyGridControl>(form, "propertyGridControl");
             var root = grid.SelectedGridItem;
@@ -111,7 +111,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J16_SvgFilesBesideTheProgramAreListedInTheToolbox()
+        public void SvgFilesBesideTheProgramAreListedInTheToolbox()
         {
             var folder = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "svg-shapes", "Arrows");
             Directory.CreateDirectory(folder);

@@ -42,7 +42,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J8_SavedLabelOpensFromTheCommandLineAsItWasSaved()
+        public void SavedLabelOpensFromTheCommandLineAsItWasSaved()
         {
             var designer = Design();
             var document = Ui.Get<TabbedView>(form, "tabbedView").Documents[0];
@@ -74,7 +74,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J8_SaveDropsDownItsMenuAndSaveAllWritesEveryTab()
+        public void SaveDropsDownItsMenuAndSaveAllWritesEveryTab()
         {
             var views = Ui.Get<System.Collections.Generic.List<Control>>(Ui.Get<BarItem>(form, "barButtonSaveFile"), "Views");
             Ui.Call(views[0], "OnClick", EventArgs.Empty);
@@ -90,7 +90,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J8_AFileThatCannotBeReadShowsTheMessageAndLeavesAnEmptyTab()
+        public void AFileThatCannotBeReadShowsTheMessageAndLeavesAnEmptyTab()
         {
             var path = Path.Combine(folder, "broken.tdi");
             File.WriteAllText(path, "not a label");
@@ -100,7 +100,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J9_SavedTemplateIsListedAndOpens()
+        public void SavedTemplateIsListedAndOpens()
         {
             var designer = Design();
             var name = "t" + Guid.NewGuid().ToString("N");

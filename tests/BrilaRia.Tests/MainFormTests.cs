@@ -26,7 +26,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J1_MainWindowHasRibbonToolboxPropertyGridAndTabs()
+        public void MainWindowHasRibbonToolboxPropertyGridAndTabs()
         {
             using (var form = Start()) {
                 var ribbon = Ui.Get<RibbonControl>(form, "ribbonControl1");
@@ -41,7 +41,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J15_AboutOpensAndExitClosesEveryTabThenTheWindow()
+        public void AboutOpensAndExitClosesEveryTabThenTheWindow()
         {
             var form = Start();
             bool aboutShown = false;

@@ -20,7 +20,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J10_PreviewShowsThePagesTheSheetAsksForAndPageTwoGoesOnFromLabelFive()
+        public void PreviewShowsThePagesTheSheetAsksForAndPageTwoGoesOnFromLabelFive()
         {
             // Eight labels on a 2 x 2 sheet. Mono's printers report no maximum copy count, so the
             // count is set on the field instead of through PrintLabels' clamping setter.
@@ -49,7 +49,7 @@ namespace BrilaRia.Tests
         }
 
         [Fact]
-        public void J10_QuickPrintSendsTheSheetToThePrinter()
+        public void QuickPrintSendsTheSheetToThePrinter()
         {
             var folder = "/root/PDF";
             Directory.CreateDirectory(folder);
